@@ -27,7 +27,7 @@ public class enemy_movement : MonoBehaviour {
         Standing, // the enemy doesnt move
         Grounded, 
         Flying,
-        Boss
+        Boss, Melee
     };
 
     public enemyType myEnemyType;

@@ -1,0 +1,261 @@
+// Stand-in for Unity's engine (UnityEngine.dll): the built-in components and assets the scripts touch.
+// Plain physics only (velocity, forces, gravity); no collision solver, no renderer, no audio output:
+// each keeps what it was told so that a host can show it.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace UnityEngine
+{
+	[Flags]
+	public enum RigidbodyConstraints
+	{
+		None = 0, FreezePositionX = 2, FreezePositionY = 4, FreezePositionZ = 8,
+		FreezeRotationX = 16, FreezeRotationY = 32, FreezeRotationZ = 64,
+		FreezePosition = 14, FreezeRotation = 112, FreezeAll = 126
+	}
+
+	public enum ForceMode { Force, Impulse, VelocityChange, Acceleration }
+
+	public class Rigidbody : Component
+	{
+		public Vector3 velocity;
+		public Vector3 angularVelocity;
+		public RigidbodyConstraints constraints;
+		public bool useGravity = true;
+		public bool isKinematic;
+		public float mass = 1;
+		public float drag;
+
+		public void AddForce(Vector3 force) { AddForce(force, ForceMode.Force); }
+		public void AddForce(float x, float y, float z) { AddForce(new Vector3(x, y, z)); }
+		public void AddForce(Vector3 force, ForceMode mode)
+		{
+			if (isKinematic) return;
+			switch (mode)
+			{
+				case ForceMode.Force: velocity += force / mass * Engine.FrameTime; break;
+				case ForceMode.Acceleration: velocity += force * Engine.FrameTime; break;
+				case ForceMode.Impulse: velocity += force / mass; break;
+				default: velocity += force; break;
+			}
+		}
+		public void AddRelativeForce(Vector3 force) { AddForce(transform.rotation * force); }
+		public void AddRelativeForce(float x, float y, float z) { AddRelativeForce(new Vector3(x, y, z)); }
+
+		/// <summary>One physics step: gravity into velocity, the frozen axes held, velocity into position.</summary>
+		internal void Step(float dt)
+		{
+			if (isKinematic) return;
+			if (useGravity) velocity += Physics.gravity * dt;
+			if ((constraints & RigidbodyConstraints.FreezePositionX) != 0) velocity.x = 0;
+			if ((constraints & RigidbodyConstraints.FreezePositionY) != 0) velocity.y = 0;
+			if ((constraints & RigidbodyConstraints.FreezePositionZ) != 0) velocity.z = 0;
+			if (drag > 0) velocity *= Mathf.Clamp01(1 - drag * dt);
+			transform.position += velocity * dt;
+		}
+	}
+
+	public class Collider : Component
+	{
+		bool isEnabled = true;
+		public bool enabled { get { return isEnabled; } set { isEnabled = value; } }
+		public bool isTrigger;
+		public Vector3 center;
+		/// <summary>Local size of the box that bounds it.</summary>
+		public Vector3 size = Vector3.one;
+		public Bounds bounds { get { return new Bounds(transform.TransformPoint(center), Vector3.Scale(transform.lossyScale, size)); } }
+		public Rigidbody attachedRigidbody { get { return gameObject.GetComponentInParent<Rigidbody>(); } }
+	}
+	public class BoxCollider : Collider { }
+	public class CapsuleCollider : Collider
+	{
+		public float radius = 0.5f, height = 2;
+		public CapsuleCollider() { size = new Vector3(1, 2, 1); }
+	}
+	public class SphereCollider : Collider { public float radius = 0.5f; }
+	public class MeshCollider : Collider { }
+
+	public class Collider2D : Behaviour
+	{
+		public Vector2 offset;
+		public Vector2 size = new Vector2(1, 1);
+		public Bounds bounds { get { return new Bounds(transform.position + (Vector3)offset, Vector3.Scale(transform.lossyScale, new Vector3(size.x, size.y, 0))); } }
+	}
+	public class BoxCollider2D : Collider2D { }
+
+	public class Collision
+	{
+		public Collision(GameObject other) { gameObject = other; }
+		public GameObject gameObject { get; private set; }
+		public Transform transform { get { return gameObject.transform; } }
+		public Collider collider { get { return gameObject.collider; } }
+		public Rigidbody rigidbody { get { return gameObject.rigidbody; } }
+		public Vector3 relativeVelocity;
+	}
+
+	public struct RaycastHit
+	{
+		public Collider collider;
+		public Vector3 point;
+		public float distance;
+		public Transform transform { get { return collider == null ? null : collider.transform; } }
+		public Rigidbody rigidbody { get { return collider == null ? null : collider.attachedRigidbody; } }
+	}
+
+	public struct RaycastHit2D
+	{
+		public Collider2D collider;
+		public Vector2 point;
+		public Transform transform { get { return collider == null ? null : collider.transform; } }
+		public static implicit operator bool(RaycastHit2D h) { return h.collider != null; }
+	}
+
+	public static class Physics
+	{
+		public static Vector3 gravity = new Vector3(0, -9.81f, 0);
+
+		internal static void Step(float dt)
+		{
+			foreach (GameObject go in Engine.Live().Where(g => g.activeInHierarchy).ToList())
+				foreach (Rigidbody rb in go.GetComponents<Rigidbody>()) rb.Step(dt);
+		}
+
+		/// <summary>Tests the ray against every active collider's bounds; the nearest hit wins. The caster's own colliders are passed over when the ray starts inside them.</summary>
+		public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hit, float maxDistance)
+		{
+			hit = new RaycastHit();
+			Vector3 dir = direction.normalized;
+			float best = float.MaxValue;
+			foreach (GameObject go in Engine.Live().Where(g => g.activeInHierarchy))
+				foreach (Collider c in go.GetComponents<Collider>())
+				{
+					if (!c.enabled || c.isTrigger) continue;
+					Bounds b = c.bounds;
+					if (b.Contains(origin)) continue;
+					float d = b.IntersectRay(origin, dir);
+					if (d < 0 || d > maxDistance || d >= best) continue;
+					best = d;
+					hit = new RaycastHit { collider = c, distance = d, point = origin + dir * d };
+				}
+			return hit.collider != null;
+		}
+		public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hit) { return Raycast(origin, direction, out hit, float.MaxValue); }
+		public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance) { RaycastHit h; return Raycast(origin, direction, out h, maxDistance); }
+	}
+
+	public static class Physics2D
+	{
+		/// <summary>With a zero direction: the active 2D collider whose bounds hold the point (its x and y).</summary>
+		public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction)
+		{
+			foreach (GameObject go in Engine.Live().Where(g => g.activeInHierarchy).Reverse())
+				foreach (Collider2D c in go.GetComponents<Collider2D>())
+				{
+					if (!c.enabled) continue;
+					Bounds b = c.bounds;
+					if (origin.x >= b.min.x && origin.x <= b.max.x && origin.y >= b.min.y && origin.y <= b.max.y)
+						return new RaycastHit2D { collider = c, point = origin };
+				}
+			return new RaycastHit2D();
+		}
+	}
+
+	public class Animator : Behaviour
+	{
+		/// <summary>The parameters as the scripts set them, in the order first set.</summary>
+		public Dictionary<string, object> parameters = new Dictionary<string, object>();
+		/// <summary>The state last asked for with Play, or the last trigger set.</summary>
+		public string lastState;
+		public float speed = 1;
+		public void SetBool(string name, bool value) { parameters[name] = value; }
+		public void SetFloat(string name, float value) { parameters[name] = value; }
+		public void SetInteger(string name, int value) { parameters[name] = value; }
+		public void SetTrigger(string name) { parameters[name] = "trigger"; lastState = name; }
+		public void ResetTrigger(string name) { parameters.Remove(name); }
+		public bool GetBool(string name) { object v; return parameters.TryGetValue(name, out v) && v is bool && (bool)v; }
+		public float GetFloat(string name) { object v; return parameters.TryGetValue(name, out v) && v is float ? (float)v : 0; }
+		public void Play(string state) { Play(state, -1, 0); }
+		public void Play(string state, int layer) { Play(state, layer, 0); }
+		public void Play(string state, int layer, float normalizedTime) { lastState = state; }
+	}
+
+	public class Animation : Behaviour
+	{
+		public string lastPlayed;
+		public bool isPlaying;
+		public bool Play() { isPlaying = true; return true; }
+		public bool Play(string clip) { lastPlayed = clip; isPlaying = true; return true; }
+		public void Stop() { isPlaying = false; }
+		public void Stop(string clip) { isPlaying = false; }
+		public bool IsPlaying(string clip) { return isPlaying && lastPlayed == clip; }
+	}
+
+	public class Texture : Object { }
+	public class Texture2D : Texture { }
+	public class AudioClip : Object { }
+	public class TextAsset : Object
+	{
+		public byte[] bytes = new byte[0];
+		public string text { get { return System.Text.Encoding.UTF8.GetString(bytes); } }
+	}
+
+	public class Material : Object
+	{
+		public Texture mainTexture;
+		public Color color = Color.white;
+	}
+
+	public struct Color
+	{
+		public float r, g, b, a;
+		public Color(float r, float g, float b, float a = 1) { this.r = r; this.g = g; this.b = b; this.a = a; }
+		public static Color white { get { return new Color(1, 1, 1); } }
+	}
+
+	public class Renderer : Component
+	{
+		bool isEnabled = true;
+		public bool enabled { get { return isEnabled; } set { isEnabled = value; } }
+		public Material material = new Material();
+		public Material sharedMaterial { get { return material; } set { material = value; } }
+	}
+	public class MeshRenderer : Renderer { }
+	public class SkinnedMeshRenderer : Renderer { }
+
+	public class AudioSource : Behaviour
+	{
+		public AudioClip clip;
+		public float volume = 1;
+		public bool loop;
+		public bool mute;
+		public bool isPlaying;
+		/// <summary>The clip last started with PlayOneShot.</summary>
+		public AudioClip lastOneShot;
+		public void Play() { isPlaying = clip != null; }
+		public void Stop() { isPlaying = false; }
+		public void Pause() { isPlaying = false; }
+		public void PlayOneShot(AudioClip c) { lastOneShot = c; }
+		public void PlayOneShot(AudioClip c, float volumeScale) { lastOneShot = c; }
+	}
+
+	/// <summary>Maps screen and world points one to one.</summary>
+	public class Camera : Behaviour
+	{
+		public float orthographicSize = 5;
+		public bool orthographic = true;
+		public float fieldOfView = 60;
+		public Rect rect = new Rect(0, 0, 1, 1);
+		public float aspect { get { return (float)Screen.width / Screen.height; } }
+		public static Camera main
+		{
+			get
+			{
+				foreach (Camera c in Object.FindObjectsOfType<Camera>()) if (c.enabled && c.tag == "MainCamera") return c;
+				return null;
+			}
+		}
+		public Vector3 WorldToScreenPoint(Vector3 p) { return p; }
+		public Vector3 ScreenToWorldPoint(Vector3 p) { return p; }
+	}
+}
