@@ -18,12 +18,14 @@ public static partial class Host
 	/// <summary>Clears what a previous run left (kept objects, prefs) and loads scene 0, as the player starts.</summary>
 	public static void Start()
 	{
-		foreach (GameObject go in Engine.AllObjects().ToList()) Object.DestroyImmediate(go);
+		Engine.Restart();
 		PlayerPrefs.DeleteAll();
-		Time.timeScale = 1;
 		touching = lifting = false;
 		Input.touchList.Clear();
+		Joystick.horizontal = 0;
 		Application.systemLanguage = SystemLanguage.English;
+		Screen.width = 1280;
+		Screen.height = 720;
 		UnityEngine.Random.InitState(1);
 		RegisterAssets();
 		Engine.sceneBuilder = Build;
@@ -84,13 +86,13 @@ public static partial class Host
 		ball.AddComponent<Rigidbody>();
 		Resources.Register("canonball", ball);
 		foreach (string fx in new[] { "coin", "killParticle", "DieEnemyParticle", "EnemyKillParticles", "CFX_Firework", "CFX3_Hit_Light_B_Air" })
-			Resources.Register(fx, Obj(fx));
+			Resources.Register(fx, Obj(fx, null, fx == "coin" ? "coin" : null));
 	}
 
 	static IEnumerable<string> TexturePaths()
 	{
 		yield return "custome/body/Bear_Body";
-		for (int i = 2; i <= 6; i++) yield return "custome/body/Bear_Body_" + i;
+		for (int i = 1; i <= 5; i++) yield return "custome/body/Bear_Body_" + i;
 		for (int i = 1; i <= 9; i++) yield return "custome/mask/Texture/mask_" + i;
 	}
 
@@ -198,7 +200,11 @@ public static partial class Host
 			case "show": Console.WriteLine(Show(Need(a[1]))); break;
 			case "get": Console.WriteLine(Get(Need(a[1]), a[2], a[3])); break;
 			case "pref": Console.WriteLine(Pref(a[1])); break;
-			case "lang": Application.systemLanguage = (SystemLanguage)Enum.Parse(typeof(SystemLanguage), a[1]); break;
+			case "lang":
+				Application.systemLanguage = (SystemLanguage)Enum.Parse(typeof(SystemLanguage), a[1]);
+				// As on a device started in that language: the kept Localisation goes, so the next load's picks its table.
+				if (Localisation.myOBJ) Object.DestroyImmediate(Localisation.myOBJ.gameObject);
+				break;
 			case "screen": Screen.width = int.Parse(a[1]); Screen.height = int.Parse(a[2]); break;
 			default: throw new ArgumentException("unknown command " + a[0]);
 		}
@@ -218,7 +224,18 @@ public static partial class Host
 		GameObject x = Need(a[1]), y = Need(a[2]);
 		Deliver(x, y, message, collision);
 		Deliver(y, x, message, collision);
+		if (collision) { Rest(x, y, message == "OnCollisionExit"); Rest(y, x, message == "OnCollisionExit"); }
 		Frame();
+	}
+
+	/// <summary>As the solver holds a body up: a solid below the body that touches it is the body's ground until the exit.</summary>
+	static void Rest(GameObject a, GameObject b, bool exit)
+	{
+		Rigidbody body = a.GetComponentInParent<Rigidbody>();
+		Collider solid = b.collider;
+		if (body == null || solid == null || solid.isTrigger || body == b.GetComponentInParent<Rigidbody>()) return;
+		if (exit) { if (body.ground == solid) body.ground = null; }
+		else if (solid.bounds.center.y < a.transform.position.y) body.ground = solid;
 	}
 
 	static void Deliver(GameObject to, GameObject other, string message, bool collision)
@@ -248,6 +265,8 @@ public static partial class Host
 		if (anim != null && anim.lastPlayed != null) parts.Add("animation " + anim.lastPlayed + (anim.isPlaying ? " playing" : " stopped"));
 		AudioSource au = go.audio;
 		if (au != null && au.clip != null) parts.Add("audio " + au.clip.name + (au.isPlaying ? " playing" : " stopped"));
+		List<string> more = go.GetComponents<AudioSource>().Where(x => x != au && x.isPlaying && x.clip != null).Select(x => x.clip.name).Distinct().ToList();
+		if (more.Count > 0) parts.Add("also playing " + string.Join(", ", more));
 		return string.Join(" | ", parts);
 	}
 

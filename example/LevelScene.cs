@@ -101,6 +101,12 @@ public static partial class Host
 		Add<follow_ai>(Thing("follow", null, 40, 4, true)).transform.parent = bat.transform;
 		Add<iTweenPath>(Obj("batPath")).nodes.AddRange(new[] { new Vector3(37, 4, 0), new Vector3(43, 4, 0) });
 		Enemy("boss", enemy_movement.enemyType.Boss, enemy_movement.enemyName.BigForestGolem, 80, 0, 0, 10);
+		// A vertical flyer, out of the way, with its Start below and End above it.
+		enemy_movement bee = Enemy("bee", enemy_movement.enemyType.Flying, enemy_movement.enemyName.MonsterBee, 120, 6, 0, 2).GetComponent<enemy_movement>();
+		bee.Horizontal = bee.moveRight = false;
+		bee.Vertical = bee.moveUp = true;
+		bee.transform.parent.Find("Start").localPosition = new Vector3(0, -3, 0);
+		bee.transform.parent.Find("End").localPosition = new Vector3(0, 3, 0);
 
 		// The end.
 		Add<GameWinColliderScript>(Thing("levelEnd", null, 90, 1, true));

@@ -10,6 +10,7 @@ public static partial class Host
 
 	static void BuildMenu()
 	{
+		Obj("GoogleAnalytics").AddComponent<GoogleAnalyticsV3>();
 		GameObject root = Obj("Menumanager");
 		Menumanager mm = root.AddComponent<Menumanager>();
 		mm.click = false;

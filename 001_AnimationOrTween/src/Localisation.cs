@@ -280,7 +280,7 @@ public class Localisation : MonoBehaviour
 	        case "Romanian":
 	            TranslationStrings = LocalisationStrings.Romanian.Split('|');
 	            break;
-	        case "Serbo-Croatian":
+	        case "SerboCroatian":
 	            TranslationStrings = LocalisationStrings.SerboCroatian.Split('|');
 	            break;
 	        case "Slovak":

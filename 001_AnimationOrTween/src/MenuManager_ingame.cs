@@ -505,7 +505,7 @@ public class MenuManager_ingame : MonoBehaviour
 				UpdateSpentLollipopAchivements ();
 				UpdateEnemyKilledAchivements ();
 				UpdateTimeSpendAchivements ();
-				UpdateDoubleJumpAchivements ();
+				UpdatePlayerKilledAchivements ();
 				Time.timeScale = 1;
 		}
 
@@ -1006,7 +1006,7 @@ public class MenuManager_ingame : MonoBehaviour
 				UpdateSpentLollipopAchivements ();
 				UpdateEnemyKilledAchivements ();
 				UpdateTimeSpendAchivements ();
-				UpdateDoubleJumpAchivements ();
+				UpdatePlayerKilledAchivements ();
 				Debug.Log("lollipiops :"+PlayerPrefs.GetInt("TotalLollipops"));
 		}
 

@@ -26,6 +26,8 @@ namespace UnityEngine
 		public bool isKinematic;
 		public float mass = 1;
 		public float drag;
+		/// <summary>Not Unity's: the solid below that the host delivered a collision with, until the exit; the body does not sink into it.</summary>
+		public Collider ground;
 
 		public void AddForce(Vector3 force) { AddForce(force, ForceMode.Force); }
 		public void AddForce(float x, float y, float z) { AddForce(new Vector3(x, y, z)); }
@@ -43,7 +45,7 @@ namespace UnityEngine
 		public void AddRelativeForce(Vector3 force) { AddForce(transform.rotation * force); }
 		public void AddRelativeForce(float x, float y, float z) { AddRelativeForce(new Vector3(x, y, z)); }
 
-		/// <summary>One physics step: gravity into velocity, the frozen axes held, velocity into position.</summary>
+		/// <summary>One physics step: gravity into velocity, the frozen axes held, velocity into position; a body inside its ground stands on its top, braked by friction.</summary>
 		internal void Step(float dt)
 		{
 			if (isKinematic) return;
@@ -53,6 +55,15 @@ namespace UnityEngine
 			if ((constraints & RigidbodyConstraints.FreezePositionZ) != 0) velocity.z = 0;
 			if (drag > 0) velocity *= Mathf.Clamp01(1 - drag * dt);
 			transform.position += velocity * dt;
+			if (ground && ground.enabled && ground.bounds.Contains(transform.position))
+			{
+				Vector3 p = transform.position;
+				transform.position = new Vector3(p.x, ground.bounds.max.y, p.z);
+				if (velocity.y < 0) velocity.y = 0;
+				// The default material's friction (0.6) brakes the sliding body.
+				Vector3 slide = new Vector3(velocity.x, 0, velocity.z);
+				velocity -= slide.normalized * Mathf.Min(slide.magnitude, 0.6f * -Physics.gravity.y * dt);
+			}
 		}
 	}
 

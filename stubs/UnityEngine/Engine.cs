@@ -130,6 +130,17 @@ namespace UnityEngine
 			Wake(Live().SelectMany(go => go.components.OfType<MonoBehaviour>()).ToList(), null);
 		}
 
+		/// <summary>Starts the player afresh: no objects, nothing pending, the clock at 0.</summary>
+		public static void Restart()
+		{
+			foreach (GameObject go in Live().ToList()) DestroyNow(go);
+			objects.Clear();
+			pendingDestroys.Clear();
+			pendingLevel = -1;
+			frameCount = 0;
+			Time.Reset();
+		}
+
 		/// <summary>Runs one frame of 0.02 s.</summary>
 		public static void Frame()
 		{

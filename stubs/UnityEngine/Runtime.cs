@@ -10,8 +10,10 @@ namespace UnityEngine
 	public static class Time
 	{
 		public static float timeScale = 1;
-		public static float time { get; private set; }
-		public static float unscaledTime { get; private set; }
+		// Summed in double, so that long runs keep whole frames.
+		static double scaled, unscaled;
+		public static float time { get { return (float)scaled; } }
+		public static float unscaledTime { get { return (float)unscaled; } }
 		public static float deltaTime { get; private set; }
 		public static float unscaledDeltaTime { get; private set; }
 		public static float fixedDeltaTime = Engine.FrameTime;
@@ -20,9 +22,10 @@ namespace UnityEngine
 		{
 			unscaledDeltaTime = dt;
 			deltaTime = dt * timeScale;
-			unscaledTime += dt;
-			time += deltaTime;
+			unscaled += (double)dt;
+			scaled += (double)dt * timeScale;
 		}
+		internal static void Reset() { scaled = unscaled = 0; timeScale = 1; }
 	}
 
 	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }

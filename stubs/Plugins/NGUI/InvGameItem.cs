@@ -34,4 +34,10 @@ public class InvGameItem
 		baseItemID = id;
 		baseItem = bi;
 	}
+
+	// What the host prints for an item: its name, quality and level.
+	public override string ToString ()
+	{
+		return (baseItem != null ? baseItem.name : "item " + baseItemID) + " (" + quality + ", level " + itemLevel + ")";
+	}
 }
