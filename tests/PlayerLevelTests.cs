@@ -207,7 +207,7 @@ public class PlayerLevelTests
 		Assert.False(Play.Active("pausescreen"));
 		Assert.Equal(seconds + 10, MM.time);
 		Assert.Equal(MM.time.ToString(), Play.Obj("timer").GetComponent<UILabel>().text);
-		Assert.True(Play.Pref("PlayTime") > playTime);
+		Assert.Equal(playTime + 10, Play.Pref("PlayTime"));
 		Assert.False(GC.superSpeed);
 		Play.Run("click pause", "click back");
 		Assert.Equal(0, Application.loadedLevel);

@@ -1054,7 +1054,7 @@ public class MenuManager_ingame : MonoBehaviour
 		public void playtime ()
 		{
 				time++;
-				PlayerPrefs.SetInt ("PlayTime", PlayerPrefs.GetInt ("PlayTime") + time);
+				PlayerPrefs.SetInt ("PlayTime", PlayerPrefs.GetInt ("PlayTime") + 1);
 		}
 
 		public void BackgroundMusic ()
