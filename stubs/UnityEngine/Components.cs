@@ -10,17 +10,16 @@ namespace UnityEngine
 	[Flags]
 	public enum RigidbodyConstraints
 	{
-		None = 0, FreezePositionX = 2, FreezePositionY = 4, FreezePositionZ = 8,
+		FreezePositionX = 2, FreezePositionY = 4, FreezePositionZ = 8,
 		FreezeRotationX = 16, FreezeRotationY = 32, FreezeRotationZ = 64,
-		FreezePosition = 14, FreezeRotation = 112, FreezeAll = 126
+		FreezeRotation = 112, FreezeAll = 126
 	}
 
-	public enum ForceMode { Force, Impulse, VelocityChange, Acceleration }
+	public enum ForceMode { Force, Impulse, Acceleration }
 
 	public class Rigidbody : Component
 	{
 		public Vector3 velocity;
-		public Vector3 angularVelocity;
 		public RigidbodyConstraints constraints;
 		public bool useGravity = true;
 		public bool isKinematic;
@@ -39,11 +38,9 @@ namespace UnityEngine
 				case ForceMode.Force: velocity += force / mass * Engine.FrameTime; break;
 				case ForceMode.Acceleration: velocity += force * Engine.FrameTime; break;
 				case ForceMode.Impulse: velocity += force / mass; break;
-				default: velocity += force; break;
 			}
 		}
 		public void AddRelativeForce(Vector3 force) { AddForce(transform.rotation * force); }
-		public void AddRelativeForce(float x, float y, float z) { AddRelativeForce(new Vector3(x, y, z)); }
 
 		/// <summary>One physics step: gravity into velocity, the frozen axes held, velocity into position; a body inside its ground stands on its top, braked by friction.</summary>
 		internal void Step(float dt)
@@ -81,11 +78,9 @@ namespace UnityEngine
 	public class BoxCollider : Collider { }
 	public class CapsuleCollider : Collider
 	{
-		public float radius = 0.5f, height = 2;
 		public CapsuleCollider() { size = new Vector3(1, 2, 1); }
 	}
-	public class SphereCollider : Collider { public float radius = 0.5f; }
-	public class MeshCollider : Collider { }
+	public class SphereCollider : Collider { }
 
 	public class Collider2D : Behaviour
 	{
@@ -99,27 +94,16 @@ namespace UnityEngine
 	{
 		public Collision(GameObject other) { gameObject = other; }
 		public GameObject gameObject { get; private set; }
-		public Transform transform { get { return gameObject.transform; } }
-		public Collider collider { get { return gameObject.collider; } }
-		public Rigidbody rigidbody { get { return gameObject.rigidbody; } }
-		public Vector3 relativeVelocity;
 	}
 
 	public struct RaycastHit
 	{
 		public Collider collider;
-		public Vector3 point;
-		public float distance;
-		public Transform transform { get { return collider == null ? null : collider.transform; } }
-		public Rigidbody rigidbody { get { return collider == null ? null : collider.attachedRigidbody; } }
 	}
 
 	public struct RaycastHit2D
 	{
 		public Collider2D collider;
-		public Vector2 point;
-		public Transform transform { get { return collider == null ? null : collider.transform; } }
-		public static implicit operator bool(RaycastHit2D h) { return h.collider != null; }
 	}
 
 	public static class Physics
@@ -147,12 +131,10 @@ namespace UnityEngine
 					float d = b.IntersectRay(origin, dir);
 					if (d < 0 || d > maxDistance || d >= best) continue;
 					best = d;
-					hit = new RaycastHit { collider = c, distance = d, point = origin + dir * d };
+					hit = new RaycastHit { collider = c };
 				}
 			return hit.collider != null;
 		}
-		public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hit) { return Raycast(origin, direction, out hit, float.MaxValue); }
-		public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance) { RaycastHit h; return Raycast(origin, direction, out h, maxDistance); }
 	}
 
 	public static class Physics2D
@@ -166,7 +148,7 @@ namespace UnityEngine
 					if (!c.enabled) continue;
 					Bounds b = c.bounds;
 					if (origin.x >= b.min.x && origin.x <= b.max.x && origin.y >= b.min.y && origin.y <= b.max.y)
-						return new RaycastHit2D { collider = c, point = origin };
+						return new RaycastHit2D { collider = c };
 				}
 			return new RaycastHit2D();
 		}
@@ -178,16 +160,10 @@ namespace UnityEngine
 		public Dictionary<string, object> parameters = new Dictionary<string, object>();
 		/// <summary>The state last asked for with Play, or the last trigger set.</summary>
 		public string lastState;
-		public float speed = 1;
 		public void SetBool(string name, bool value) { parameters[name] = value; }
 		public void SetFloat(string name, float value) { parameters[name] = value; }
-		public void SetInteger(string name, int value) { parameters[name] = value; }
 		public void SetTrigger(string name) { parameters[name] = "trigger"; lastState = name; }
-		public void ResetTrigger(string name) { parameters.Remove(name); }
 		public bool GetBool(string name) { object v; return parameters.TryGetValue(name, out v) && v is bool && (bool)v; }
-		public float GetFloat(string name) { object v; return parameters.TryGetValue(name, out v) && v is float ? (float)v : 0; }
-		public void Play(string state) { Play(state, -1, 0); }
-		public void Play(string state, int layer) { Play(state, layer, 0); }
 		public void Play(string state, int layer, float normalizedTime) { lastState = state; }
 	}
 
@@ -195,11 +171,8 @@ namespace UnityEngine
 	{
 		public string lastPlayed;
 		public bool isPlaying;
-		public bool Play() { isPlaying = true; return true; }
 		public bool Play(string clip) { lastPlayed = clip; isPlaying = true; return true; }
 		public void Stop() { isPlaying = false; }
-		public void Stop(string clip) { isPlaying = false; }
-		public bool IsPlaying(string clip) { return isPlaying && lastPlayed == clip; }
 	}
 
 	public class Texture : Object { }
@@ -208,20 +181,11 @@ namespace UnityEngine
 	public class TextAsset : Object
 	{
 		public byte[] bytes = new byte[0];
-		public string text { get { return System.Text.Encoding.UTF8.GetString(bytes); } }
 	}
 
 	public class Material : Object
 	{
 		public Texture mainTexture;
-		public Color color = Color.white;
-	}
-
-	public struct Color
-	{
-		public float r, g, b, a;
-		public Color(float r, float g, float b, float a = 1) { this.r = r; this.g = g; this.b = b; this.a = a; }
-		public static Color white { get { return new Color(1, 1, 1); } }
 	}
 
 	public class Renderer : Component
@@ -229,33 +193,24 @@ namespace UnityEngine
 		bool isEnabled = true;
 		public bool enabled { get { return isEnabled; } set { isEnabled = value; } }
 		public Material material = new Material();
-		public Material sharedMaterial { get { return material; } set { material = value; } }
 	}
 	public class MeshRenderer : Renderer { }
-	public class SkinnedMeshRenderer : Renderer { }
 
 	public class AudioSource : Behaviour
 	{
 		public AudioClip clip;
 		public float volume = 1;
 		public bool loop;
-		public bool mute;
 		public bool isPlaying;
-		/// <summary>The clip last started with PlayOneShot.</summary>
-		public AudioClip lastOneShot;
 		public void Play() { isPlaying = clip != null; }
 		public void Stop() { isPlaying = false; }
-		public void Pause() { isPlaying = false; }
-		public void PlayOneShot(AudioClip c) { lastOneShot = c; }
-		public void PlayOneShot(AudioClip c, float volumeScale) { lastOneShot = c; }
+		public void PlayOneShot(AudioClip c, float volumeScale) { }
 	}
 
 	/// <summary>Maps screen and world points one to one.</summary>
 	public class Camera : Behaviour
 	{
 		public float orthographicSize = 5;
-		public bool orthographic = true;
-		public float fieldOfView = 60;
 		public Rect rect = new Rect(0, 0, 1, 1);
 		public float aspect { get { return (float)Screen.width / Screen.height; } }
 		public static Camera main

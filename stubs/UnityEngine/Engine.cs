@@ -171,8 +171,6 @@ namespace UnityEngine
 			}
 		}
 
-		public static void Frames(int n) { for (int i = 0; i < n; i++) Frame(); }
-
 		static IEnumerable<MonoBehaviour> Running()
 		{
 			return Live().Where(go => go.activeInHierarchy).SelectMany(go => go.components.OfType<MonoBehaviour>())

@@ -11,34 +11,30 @@ namespace UnityEngine
 	{
 		public static float timeScale = 1;
 		// Summed in double, so that long runs keep whole frames.
-		static double scaled, unscaled;
+		static double scaled;
 		public static float time { get { return (float)scaled; } }
-		public static float unscaledTime { get { return (float)unscaled; } }
 		public static float deltaTime { get; private set; }
 		public static float unscaledDeltaTime { get; private set; }
 		public static float fixedDeltaTime = Engine.FrameTime;
-		public static float realtimeSinceStartup { get { return unscaledTime; } }
 		internal static void Advance(float dt)
 		{
 			unscaledDeltaTime = dt;
 			deltaTime = dt * timeScale;
-			unscaled += (double)dt;
 			scaled += (double)dt * timeScale;
 		}
-		internal static void Reset() { scaled = unscaled = 0; timeScale = 1; }
+		internal static void Reset() { scaled = 0; timeScale = 1; }
 	}
 
-	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
+	public enum TouchPhase { Began, Stationary, Ended }
 
 	public struct Touch
 	{
 		public int fingerId;
 		public Vector2 position;
-		public Vector2 deltaPosition;
 		public TouchPhase phase;
 	}
 
-	public enum KeyCode { None, Space, Return, Escape, LeftControl, RightControl, LeftArrow, RightArrow, UpArrow, DownArrow }
+	public enum KeyCode { LeftControl }
 
 	/// <summary>The host sets the touches, buttons and keys of the next frame.</summary>
 	public static class Input
@@ -80,7 +76,6 @@ namespace UnityEngine
 		public static int loadedLevel { get { return level; } }
 		public static void LoadLevel(int index) { Engine.LoadLevel(index); }
 		public static void OpenURL(string url) { Console.WriteLine("OpenURL: " + url); }
-		public static void Quit() { Console.WriteLine("Application.Quit"); }
 	}
 
 	/// <summary>Blank placeholder assets that a host registers under their paths.</summary>
@@ -105,7 +100,6 @@ namespace UnityEngine
 			Object o = Load(path);
 			return o != null && type.IsInstanceOfType(o) ? o : null;
 		}
-		public static T Load<T>(string path) where T : Object { return Load(path, typeof(T)) as T; }
 	}
 
 	/// <summary>In memory for the process, each key typed as it was last set.</summary>
@@ -114,40 +108,25 @@ namespace UnityEngine
 		public static readonly Dictionary<string, object> values = new Dictionary<string, object>();
 		public static int GetInt(string key) { return GetInt(key, 0); }
 		public static int GetInt(string key, int defaultValue) { object v; return values.TryGetValue(key, out v) && v is int ? (int)v : defaultValue; }
-		public static float GetFloat(string key) { return GetFloat(key, 0); }
-		public static float GetFloat(string key, float defaultValue) { object v; return values.TryGetValue(key, out v) && v is float ? (float)v : defaultValue; }
-		public static string GetString(string key) { return GetString(key, ""); }
-		public static string GetString(string key, string defaultValue) { object v; return values.TryGetValue(key, out v) && v is string ? (string)v : defaultValue; }
 		public static void SetInt(string key, int value) { values[key] = value; }
 		public static void SetFloat(string key, float value) { values[key] = value; }
-		public static void SetString(string key, string value) { values[key] = value; }
-		public static bool HasKey(string key) { return values.ContainsKey(key); }
-		public static void DeleteKey(string key) { values.Remove(key); }
 		public static void DeleteAll() { values.Clear(); }
-		public static void Save() { }
 	}
 
 	public static class Debug
 	{
 		static string Text(object m) { return Convert.ToString(m, CultureInfo.InvariantCulture); }
 		public static void Log(object message) { Console.WriteLine(Text(message)); }
-		public static void Log(object message, Object context) { Log(message); }
 		public static void LogWarning(object message) { Console.WriteLine("warning: " + Text(message)); }
-		public static void LogWarning(object message, Object context) { LogWarning(message); }
 		public static void LogError(object message) { Console.WriteLine("error: " + Text(message)); }
-		public static void LogError(object message, Object context) { LogError(message); }
 	}
 
 	[AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
 	public class PropertyAttribute : Attribute { public int order { get; set; } }
-	public class SpaceAttribute : PropertyAttribute { public SpaceAttribute() { } public SpaceAttribute(float height) { } }
-	public class HeaderAttribute : PropertyAttribute { public readonly string header; public HeaderAttribute(string header) { this.header = header; } }
-	public class TooltipAttribute : PropertyAttribute { public TooltipAttribute(string tooltip) { } }
-	public class RangeAttribute : PropertyAttribute { public RangeAttribute(float min, float max) { } }
-	[AttributeUsage(AttributeTargets.Field)] public class SerializeField : Attribute { }
-	[AttributeUsage(AttributeTargets.Field)] public class HideInInspector : Attribute { }
+	public class SpaceAttribute : PropertyAttribute { public SpaceAttribute(float height) { } }
+	public class HeaderAttribute : PropertyAttribute { public HeaderAttribute(string header) { } }
 	[AttributeUsage(AttributeTargets.Class)] public class ExecuteInEditMode : Attribute { }
 	[AttributeUsage(AttributeTargets.Class)] public class AddComponentMenu : Attribute { public AddComponentMenu(string menuName) { } }
 	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
-	public class RequireComponent : Attribute { public RequireComponent(Type type) { } public RequireComponent(Type a, Type b) { } }
+	public class RequireComponent : Attribute { public RequireComponent(Type type) { } }
 }

@@ -17,7 +17,7 @@ public static class AdMobAndroid
 {
 	public static void setTestDevices(string[] testDevices)
 	{
-		Debug.Log("AdMobAndroid.setTestDevices(" + string.Join(",", testDevices ?? new string[0]) + ")");
+		Debug.Log("AdMobAndroid.setTestDevices(" + string.Join(",", testDevices) + ")");
 	}
 
 	public static void createBanner(string adUnitId, AdMobAndroidAd type, AdMobAdPlacement placement)

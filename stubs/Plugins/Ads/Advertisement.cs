@@ -24,8 +24,7 @@ namespace UnityEngine.Advertisements
 		public static void Show(string zoneId, ShowOptions options)
 		{
 			Debug.Log("Advertisement.Show(" + zoneId + ")");
-			if (options != null && options.resultCallback != null)
-				options.resultCallback(ShowResult.Failed);
+			options.resultCallback(ShowResult.Failed);
 		}
 	}
 }

@@ -14,10 +14,7 @@ public class InvBaseItem
 		Weapon,
 		Shield,
 		Body,
-		Shoulders,
-		Bracers,
 		Boots,
-		Trinket,
 	}
 
 	public int id;

@@ -3,7 +3,8 @@ using UnityEngine;
 using System.Collections.Generic;
 
 /// <summary>
-/// A list of items. Every enabled database is in InvDatabase.list; FindByID searches them all.
+/// A list of items. Every database, from its Awake to its OnDestroy, is in InvDatabase.list; FindByID
+/// searches them all.
 /// </summary>
 public class InvDatabase : MonoBehaviour
 {
@@ -11,32 +12,16 @@ public class InvDatabase : MonoBehaviour
 
 	public List<InvBaseItem> items = new List<InvBaseItem>();
 
-	/// <summary>
-	/// The databases in use: destroyed, disabled and inactive ones are left out.
-	/// </summary>
-	static public List<InvDatabase> list
-	{
-		get
-		{
-			mList.RemoveAll(db => db == null);
-			return mList.FindAll(db => db.enabled && db.gameObject.activeInHierarchy);
-		}
-	}
+	static public List<InvDatabase> list { get { return mList; } }
 
-	void Awake () { Register(); }
-	void OnEnable () { Register(); }
+	void Awake () { mList.Add(this); }
 	void OnDestroy () { mList.Remove(this); }
-
-	void Register ()
-	{
-		if (!mList.Contains(this)) mList.Add(this);
-	}
 
 	static public InvBaseItem FindByID (int id)
 	{
 		foreach (InvDatabase db in list)
 			foreach (InvBaseItem item in db.items)
-				if (item != null && item.id == id) return item;
+				if (item.id == id) return item;
 		return null;
 	}
 }

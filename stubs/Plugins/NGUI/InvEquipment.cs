@@ -10,28 +10,18 @@ public class InvEquipment : MonoBehaviour
 	InvGameItem[] mItems = new InvGameItem[System.Enum.GetValues(typeof(InvBaseItem.Slot)).Length];
 
 	/// <summary>
-	/// Wears the item in its own slot and returns what that slot held. An item without a slot is
-	/// given back.
+	/// Wears the item in its own slot and returns what that slot held.
 	/// </summary>
 	public InvGameItem Equip (InvGameItem item)
 	{
-		if (item == null || item.baseItem == null) return item;
 		return Replace(item.baseItem.slot, item);
 	}
 
 	/// <summary>
-	/// Puts the item (or nothing) in the slot and returns what it held. An item that does not go in
-	/// that slot is refused: it comes back and the slot keeps its item.
+	/// Puts the item (or nothing) in the slot and returns what it held.
 	/// </summary>
 	public InvGameItem Replace (InvBaseItem.Slot slot, InvGameItem item)
 	{
-		if (slot == InvBaseItem.Slot.None) return item;
-		if (item != null && (item.baseItem == null || item.baseItem.slot != slot))
-		{
-			Debug.LogWarning("Can't put " + (item.baseItem != null ? item.baseItem.name : "an unknown item") + " in the " + slot + " slot");
-			return item;
-		}
-
 		int index = (int)slot;
 		InvGameItem prev = mItems[index];
 		mItems[index] = item;
@@ -44,6 +34,6 @@ public class InvEquipment : MonoBehaviour
 
 	public InvGameItem GetItem (InvBaseItem.Slot slot)
 	{
-		return (slot == InvBaseItem.Slot.None) ? null : mItems[(int)slot];
+		return mItems[(int)slot];
 	}
 }

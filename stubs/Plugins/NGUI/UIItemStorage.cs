@@ -11,7 +11,7 @@ public class UIItemStorage : MonoBehaviour
 
 	public InvGameItem GetItem (int slot)
 	{
-		return (slot >= 0 && slot < items.Count) ? items[slot] : null;
+		return (slot < items.Count) ? items[slot] : null;
 	}
 
 	/// <summary>
@@ -19,7 +19,6 @@ public class UIItemStorage : MonoBehaviour
 	/// </summary>
 	public InvGameItem Replace (int slot, InvGameItem item)
 	{
-		if (slot < 0) return item;
 		while (items.Count <= slot) items.Add(null);
 		InvGameItem prev = items[slot];
 		items[slot] = item;

@@ -24,15 +24,14 @@ namespace Prime31
 		/// <summary>Offline the login cannot complete: nobody is signed in.</summary>
 		public static void loginWithReadPermissions(string[] permissions)
 		{
-			Debug.Log("FacebookAndroid.loginWithReadPermissions(" + string.Join(",", permissions ?? new string[0]) + ")");
+			Debug.Log("FacebookAndroid.loginWithReadPermissions(" + string.Join(",", permissions) + ")");
 			Debug.Log("FacebookAndroid: offline, not signed in");
 		}
 
 		/// <summary>Offline nothing is shared.</summary>
 		public static void showFacebookShareDialog(Dictionary<string, object> parameters)
 		{
-			string link = parameters != null && parameters.ContainsKey("link") ? parameters["link"] + "" : "";
-			Debug.Log("FacebookAndroid.showFacebookShareDialog(" + link + ")");
+			Debug.Log("FacebookAndroid.showFacebookShareDialog(" + parameters["link"] + ")");
 		}
 
 		public static void logout()

@@ -28,18 +28,15 @@ namespace Prime31
 		/// <summary>Offline the store gives no product data: the completion gets an empty list.</summary>
 		public static void requestProductData(string[] iosProductIdentifiers, string[] androidSkus, Action<List<IAPProduct>> completionHandler)
 		{
-			Debug.Log("IAP.requestProductData(" + string.Join(",", iosProductIdentifiers ?? new string[0]) + " | " + string.Join(",", androidSkus ?? new string[0]) + ")");
+			Debug.Log("IAP.requestProductData(" + string.Join(",", iosProductIdentifiers) + " | " + string.Join(",", androidSkus) + ")");
 			Debug.Log("IAP: offline, no product data");
-			if (completionHandler != null)
-				completionHandler(new List<IAPProduct>());
+			completionHandler(new List<IAPProduct>());
 		}
 
 		/// <summary>Offline nothing is paid: the completion gets false and an error.</summary>
 		public static void purchaseConsumableProduct(string productId, Action<bool, string> completionHandler)
 		{
 			Debug.Log("IAP.purchaseConsumableProduct(" + productId + ")");
-			if (completionHandler == null)
-				return;
 			if (testPurchaseResult)
 				completionHandler(true, string.Empty);
 			else

@@ -10,24 +10,14 @@ namespace Prime31
 	{
 		public static void logObject(this object obj)
 		{
-			if (obj == null)
+			StringBuilder sb = new StringBuilder();
+			foreach (object item in (IEnumerable)obj)
 			{
-				Debug.Log("Utils.logObject(null)");
-				return;
+				if (sb.Length > 0)
+					sb.Append(", ");
+				sb.Append(item);
 			}
-			if (obj is IEnumerable && !(obj is string))
-			{
-				StringBuilder sb = new StringBuilder();
-				foreach (object item in (IEnumerable)obj)
-				{
-					if (sb.Length > 0)
-						sb.Append(", ");
-					sb.Append(item);
-				}
-				Debug.Log("Utils.logObject([" + sb + "])");
-				return;
-			}
-			Debug.Log("Utils.logObject(" + obj + ")");
+			Debug.Log("Utils.logObject([" + sb + "])");
 		}
 	}
 }

@@ -35,7 +35,7 @@ public class iTween : MonoBehaviour
 	Vector3 mEndAngles;
 
 	/// <summary>
-	/// Runs a number from "from" to "to" over "time" seconds with "easetype" (EaseType or its name),
+	/// Runs a number from "from" to "to" over "time" seconds with "easetype" (an EaseType's name),
 	/// in real time when "ignoretimescale". Each frame the value is sent to the target's "onupdate"
 	/// method; at the end "oncomplete" is sent.
 	/// </summary>
@@ -43,17 +43,13 @@ public class iTween : MonoBehaviour
 	{
 		iTween tween = target.AddComponent<iTween>();
 		tween.mKind = Kind.Value;
-		tween.mFrom = GetFloat(args, "from", 0f);
-		tween.mTo = GetFloat(args, "to", 0f);
-		tween.mTime = GetFloat(args, "time", 1f);
-		tween.mIgnoreTimeScale = args.ContainsKey("ignoretimescale") && (bool)args["ignoretimescale"];
-		tween.mOnUpdate = args["onupdate"] as string;
-		tween.mOnComplete = args["oncomplete"] as string;
-
-		object ease = args["easetype"];
-		if (ease is EaseType) tween.mEase = (EaseType)ease;
-		else if (ease is string && !System.Enum.TryParse<EaseType>((string)ease, true, out tween.mEase))
-			Debug.LogWarning("iTween: unknown easetype " + ease + ", using linear");
+		tween.mFrom = System.Convert.ToSingle(args["from"]);
+		tween.mTo = System.Convert.ToSingle(args["to"]);
+		tween.mTime = System.Convert.ToSingle(args["time"]);
+		tween.mIgnoreTimeScale = (bool)args["ignoretimescale"];
+		tween.mOnUpdate = (string)args["onupdate"];
+		tween.mOnComplete = (string)args["oncomplete"];
+		tween.mEase = (EaseType)System.Enum.Parse(typeof(EaseType), (string)args["easetype"]);
 	}
 
 	/// <summary>
@@ -111,7 +107,7 @@ public class iTween : MonoBehaviour
 		{
 			transform.rotation = Quaternion.Slerp(mStartRotation, mEndRotation, e);
 		}
-		else if (!string.IsNullOrEmpty(mOnUpdate))
+		else
 		{
 			gameObject.SendMessage(mOnUpdate, mFrom + (mTo - mFrom) * e);
 		}
@@ -138,10 +134,5 @@ public class iTween : MonoBehaviour
 			default:
 				return t;
 		}
-	}
-
-	static float GetFloat (Hashtable args, string key, float fallback)
-	{
-		return args.ContainsKey(key) ? System.Convert.ToSingle(args[key]) : fallback;
 	}
 }
