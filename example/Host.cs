@@ -100,7 +100,7 @@ public static partial class Host
 	{
 		foreach (string m in new[] { "Main_Theme_normal_version", "Main_Theme_mystic Version", "Theme_1_Variation_x-mas", "Theme_1_Variation_dessert", "Theme_1_Variation_jungle" })
 			yield return "BgMusic/" + m;
-		foreach (string s in new[] { "level_won", "level_lost", "teddy_jump_1", "lollipop_collect_1", "attack_sound_5", "teddy_hurt_1", "enemy_hurt_1", "bee_sound_2", "Old/Button_Press_Designed (mono)", "pop_up_1", "TeddyDie", "EnemyDie" })
+		foreach (string s in new[] { "level_won", "level_lost", "teddy_jump_1", "lollipop_collect_1", "attack_sound_5", "teddy_hurt_1", "enemy_hurt_1", "bee_sound_2", "Old/Button_Press_Designed (mono)", "pop_up_1", "TeddyDie", "EnemyDie", "enemy_roar_3" })
 			yield return "Sounds/" + s;
 	}
 

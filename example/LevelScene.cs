@@ -8,7 +8,6 @@ public static partial class Host
 {
 	static void BuildLevel(int n)
 	{
-		Resources.Register("Sounds/enemy_roar_3", new AudioClip { name = "enemy_roar_3" });
 		GameObject sounds = Obj("enemySounds");
 		Add<AudioSource>(sounds);
 		Add<enemySounds>(sounds);
