@@ -11,7 +11,7 @@ using Object = UnityEngine.Object;
 
 public static partial class Host
 {
-	static bool touching, lifting;
+	static bool touching, lifting, touchBegan;
 	static Vector2 touchAt;
 	static readonly Type[] fillable = { typeof(GameObject), typeof(Transform), typeof(UIButton), typeof(UILabel), typeof(Animator), typeof(AudioSource), typeof(Renderer), typeof(Animation) };
 
@@ -64,7 +64,8 @@ public static partial class Host
 		{
 			if (!fillable.Contains(f.FieldType) && !(typeof(Renderer).IsAssignableFrom(f.FieldType))) continue;
 			if (f.GetValue(script) as Object) continue;
-			GameObject child = script.transform.Find(f.Name) != null ? script.transform.Find(f.Name).gameObject : Obj(f.Name, script.gameObject);
+			Transform existing = script.transform.Find(f.Name);
+			GameObject child = existing != null ? existing.gameObject : Obj(f.Name, script.gameObject);
 			object value = child;
 			if (f.FieldType == typeof(Transform)) value = child.transform;
 			else if (f.FieldType != typeof(GameObject)) value = child.GetComponent(f.FieldType) ?? child.AddComponent(f.FieldType == typeof(Renderer) ? typeof(MeshRenderer) : f.FieldType);
@@ -119,24 +120,11 @@ public static partial class Host
 		}
 		Engine.Frame();
 	}
-	static bool touchBegan;
 
 	public static void Frames(int n) { for (int i = 0; i < n; i++) Frame(); }
 
 	/// <summary>The object a name or path names: the first such in creation order, inactive ones too unless activeOnly.</summary>
-	public static GameObject Find(string path, bool activeOnly = false)
-	{
-		string[] parts = path.Split('/');
-		foreach (GameObject go in Engine.AllObjects())
-		{
-			if (go.name != parts[parts.Length - 1] || (activeOnly && !go.activeInHierarchy)) continue;
-			Transform t = go.transform;
-			bool ok = true;
-			for (int i = parts.Length - 2; i >= 0 && ok; i--) { t = t.parent; ok = t != null && t.name == parts[i]; }
-			if (ok) return go;
-		}
-		return null;
-	}
+	public static GameObject Find(string path, bool activeOnly = false) { return Engine.Find(path, activeOnly); }
 
 	static GameObject Need(string path, bool activeOnly = false)
 	{

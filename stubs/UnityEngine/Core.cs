@@ -149,23 +149,7 @@ namespace UnityEngine
 				Debug.LogError("SendMessage " + method + " has no receiver! (" + name + ")");
 		}
 
-		public static GameObject Find(string path)
-		{
-			string[] parts = path.Trim('/').Split('/');
-			foreach (GameObject go in Engine.Live())
-			{
-				if (go.name != parts[parts.Length - 1] || !go.activeInHierarchy) continue;
-				Transform t = go.transform;
-				bool ok = true;
-				for (int i = parts.Length - 2; i >= 0 && ok; i--)
-				{
-					t = t.parent;
-					ok = t != null && t.name == parts[i];
-				}
-				if (ok) return go;
-			}
-			return null;
-		}
+		public static GameObject Find(string path) { return Engine.Find(path, true); }
 		public static GameObject FindGameObjectWithTag(string tag)
 		{
 			foreach (GameObject go in Engine.Live()) if (go.tag == tag && go.activeInHierarchy) return go;

@@ -20,8 +20,8 @@ namespace UnityEngine
 
 		/// <summary>The host builds scene n here, as Unity loads a saved scene.</summary>
 		public static Action<int> sceneBuilder;
-		/// <summary>The host's collider test for OnTrigger/OnCollision is its own; this is the frame count.</summary>
-		public static int frameCount;
+		/// <summary>Frames run since the start; a coroutine resumes at most once a frame.</summary>
+		static int frameCount;
 
 		internal class Invocation
 		{
@@ -30,8 +30,24 @@ namespace UnityEngine
 		}
 
 		internal static IEnumerable<GameObject> Live() { return objects.Where(o => !o.destroyed && !o.asset).ToList(); }
-		/// <summary>Every live object, in creation order.</summary>
-		public static IEnumerable<GameObject> AllObjects() { return Live(); }
+		/// <summary>The first live object, in creation order, that a name or a path of names ends at; only active ones if asked.</summary>
+		public static GameObject Find(string path, bool activeOnly)
+		{
+			string[] parts = path.Trim('/').Split('/');
+			foreach (GameObject go in Live())
+			{
+				if (go.name != parts[parts.Length - 1] || (activeOnly && !go.activeInHierarchy)) continue;
+				Transform t = go.transform;
+				bool ok = true;
+				for (int i = parts.Length - 2; i >= 0 && ok; i--)
+				{
+					t = t.parent;
+					ok = t != null && t.name == parts[i];
+				}
+				if (ok) return go;
+			}
+			return null;
+		}
 
 		internal static Type FindType(string name)
 		{
