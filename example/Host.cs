@@ -210,11 +210,15 @@ public static partial class Host
 	static void Contact(string[] a, string message, bool collision)
 	{
 		GameObject x = Need(a[1]), y = Need(a[2]);
+		// As in Unity, an object inactive in the hierarchy or with its collider disabled sends and gets nothing.
+		if (!Touchable(x) || !Touchable(y)) { Frame(); return; }
 		Deliver(x, y, message, collision);
 		Deliver(y, x, message, collision);
 		if (collision) { Rest(x, y, message == "OnCollisionExit"); Rest(y, x, message == "OnCollisionExit"); }
 		Frame();
 	}
+
+	static bool Touchable(GameObject go) { return go.activeInHierarchy && (go.collider == null || go.collider.enabled); }
 
 	/// <summary>As the solver holds a body up: a solid below the body that touches it is the body's ground until the exit.</summary>
 	static void Rest(GameObject a, GameObject b, bool exit)

@@ -14,7 +14,7 @@ public static partial class Host
 		GameObject root = Obj("Menumanager");
 		Menumanager mm = root.AddComponent<Menumanager>();
 		mm.click = false;
-		mm.clickCount1 = mm.Cclick1 = mm.Gclick1 = mm.Bclick1 = 1;
+		mm.clickCount1 = 1;
 		Fill(mm);
 		foreach (string s in menuScreens) root.transform.Find(s).gameObject.SetActive(false);
 		foreach (string s in levelScreenParts) root.transform.Find(s).parent = mm.levelscreen.transform;

@@ -95,9 +95,9 @@ public class MenuTests
 
 	[Theory]
 	[InlineData("Lnextbutton", "Lpreviousbutton", "level", 3, 4717)]
-	[InlineData("Cnextbutton", "CpreviousButton", "cap", 3, 1100)]
-	[InlineData("Gnextbutton", "Gpreviousbutton", "goggle", 6, 1100)]
-	[InlineData("Bnextbutton", "Bpreviousbutton", "bear", 3, 1100)]
+	[InlineData("Cnextbutton", "CpreviousButton", "cap", 4, 1100)]
+	[InlineData("Gnextbutton", "Gpreviousbutton", "goggle", 7, 1100)]
+	[InlineData("Bnextbutton", "Bpreviousbutton", "bear", 4, 1100)]
 	public void ArrowsAtTheEnds_PreviousHiddenOnFirstNextHiddenOnLast(string next, string previous, string scrolled, int steps, int offset)
 	{
 		Play.Fresh("click playbutton", "wait 0.2");
@@ -172,6 +172,17 @@ public class MenuTests
 			Assert.False(Menumanager.showPage3 || Menumanager.animatePage);
 		}
 		finally { Menumanager.showPage3 = Menumanager.animatePage = false; }
+	}
+
+	[Fact]
+	public void LevelSelectAfterWin_PageWithoutAnimation_IsCountedForTheArrows()
+	{
+		Play.Fresh("load 13", "trigger doorTrigger 01_bindpose", "click LevelSelection", "wait 1.2");
+		Assert.Equal(-4717f, X("level"));
+		Assert.True(Play.Active("Lpreviousbutton"));
+		Play.Run("click Lnextbutton", "wait 1.1", "click Lnextbutton", "wait 1.1");
+		Assert.Equal(-14151f, X("level"));
+		Assert.False(Play.Active("Lnextbutton"));
 	}
 
 	[Theory]

@@ -27,6 +27,14 @@ public class PlayerLevelTests
 	}
 
 	[Fact]
+	public void PickedCoinAndSpentPowerUp_CountOnce()
+	{
+		Play.Fresh("load 1", "trigger hitbox coin1", "trigger hitbox coin1", "trigger 01_bindpose lifeUp", "trigger hitbox killzone", "trigger 01_bindpose lifeUp");
+		Assert.Equal("1", Play.Obj("counter").GetComponent<UILabel>().text);
+		Assert.Equal(3, GC.myHealth);
+	}
+
+	[Fact]
 	public void L9_Stars_ExactlyAt10_30_50Coins()
 	{
 		Play.Fresh("load 1");

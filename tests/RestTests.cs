@@ -97,6 +97,19 @@ public class RestTests
 	}
 
 	[Fact]
+	public void EquipmentSlot_HandsBackAnItemOfAnotherSlot()
+	{
+		try
+		{
+			Play.Fresh("load 50", "click WeaponSlot", "click BodySlot");
+			Assert.Equal("Sword", UIItemSlot.mDraggedItem.baseItem.name);
+			Assert.Equal("Armor", Hero().GetItem(InvBaseItem.Slot.Body).baseItem.name);
+			Assert.Null(Play.Obj("hero/BodyPoint/SwordModel(Clone)"));
+		}
+		finally { UIItemSlot.mDraggedItem = null; }
+	}
+
+	[Fact]
 	public void EquipItems_UnknownId_Warns_OthersEquipped()
 	{
 		string output = Play.Fresh("load 50");

@@ -399,6 +399,8 @@ public class Menumanager : MonoBehaviour
             else
             {
                 level.transform.localPosition = new Vector3(-4717, level.transform.localPosition.y, level.transform.localPosition.z);
+                clickCount1++;
+                clickCount2--;
             }
 
         }
@@ -422,6 +424,8 @@ public class Menumanager : MonoBehaviour
             else
             {
                 level.transform.localPosition = new Vector3(-9434, level.transform.localPosition.y, level.transform.localPosition.z);
+                clickCount1 = clickCount1 + 2;
+                clickCount2 = clickCount2 - 2;
             }
 
             Debug.Log("showPage3");
@@ -449,6 +453,8 @@ public class Menumanager : MonoBehaviour
             else
             {
                 level.transform.localPosition = new Vector3(-14151, level.transform.localPosition.y, level.transform.localPosition.z);
+                clickCount1 = clickCount1 + 3;
+                clickCount2 = clickCount2 - 3;
             }
 
 

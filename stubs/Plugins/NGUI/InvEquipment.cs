@@ -18,10 +18,12 @@ public class InvEquipment : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Puts the item (or nothing) in the slot and returns what it held.
+	/// Puts the item (or nothing) in the slot and returns what it held. An item made for another
+	/// slot is handed back unchanged, and the slot keeps what it held.
 	/// </summary>
 	public InvGameItem Replace (InvBaseItem.Slot slot, InvGameItem item)
 	{
+		if (item != null && item.baseItem.slot != slot) return item;
 		int index = (int)slot;
 		InvGameItem prev = mItems[index];
 		mItems[index] = item;
