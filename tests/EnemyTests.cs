@@ -59,6 +59,13 @@ public class EnemyTests
 	}
 
 	[Fact]
+	public void E3_Range_BackInRangeBeforeTheFirstShot_OneFireLoop()
+	{
+		Level("move 01_bindpose 17 0 0", "wait 0.1", "move 01_bindpose 23 0 0", "wait 0.1", "move 01_bindpose 17 0 0");
+		Assert.Equal(2, Regex.Matches(Play.Run("wait 4"), "range attack now!!").Count);
+	}
+
+	[Fact]
 	public void E4_Melee_RepeatedAttacks_EachFistCostsOneHeart()
 	{
 		Level("move 01_bindpose 9 0 0", "trigger 01_bindpose golemAttack");
@@ -68,6 +75,14 @@ public class EnemyTests
 		Assert.False(Play.Active("live3"));
 		Play.Run("wait 1", "trigger hitbox golemFist");
 		Assert.Equal(1, Play.Obj("01_bindpose").GetComponent<GameController>().myHealth);
+	}
+
+	[Fact]
+	public void E4_Melee_ReEnteredBeforeTheNextAttack_OneAttackLoop()
+	{
+		Level("move 01_bindpose 9 0 0", "trigger 01_bindpose golemAttack", "trigger-exit 01_bindpose golemAttack", "wait 0.5", "trigger 01_bindpose golemAttack");
+		Play.Run("trigger hitbox golemFist", "wait 0.6", "trigger hitbox golemFist");
+		Assert.Equal(2, Play.Obj("01_bindpose").GetComponent<GameController>().myHealth);
 	}
 
 	[Fact]

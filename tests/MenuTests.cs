@@ -32,9 +32,9 @@ public class MenuTests
 			Assert.True(Play.Active("extraLifeBtnHide"));
 			Assert.False(Play.Active("fbConnect"));
 			Assert.True(Music);
-			Assert.Equal(2, Regex.Matches(o, "Decoding Intro").Count);
+			Assert.Single(Regex.Matches(o, "Decoding Intro"));
 			Assert.Single(Directory.GetFiles(dir, "*.mp4"));
-			Assert.Single(Directory.GetFiles(Path.GetTempPath(), Path.GetFileName(dir) + "*.mp4"));
+			Assert.Empty(Directory.GetFiles(Path.GetTempPath(), Path.GetFileName(dir) + "*.mp4"));
 			foreach (string s in new[] { "ChartboostAndroid.init(", "PlayGameServices.attemptSilentAuthentication()", "IAP.requestProductData(", "GameAnalytics.NewDesignEvent(" })
 				Assert.Contains(s, o);
 		}

@@ -22,6 +22,8 @@ public class PlayerLevelTests
 		Assert.Equal("1", Play.Obj("counter").GetComponent<UILabel>().text);
 		Assert.False(Play.Active("coin1"));
 		Assert.True(Sounds.Coins[0].isPlaying);
+		Play.Run("trigger hitbox coin2");
+		Assert.True(Sounds.Coins[1].isPlaying);
 		Assert.NotNull(Play.Obj("CFX3_Hit_Light_B_Air(Clone)"));
 		Assert.Equal(0, Stars());
 	}
@@ -175,6 +177,8 @@ public class PlayerLevelTests
 		Assert.Equal(respawned ? 3 : 0, Hearts());
 		Assert.Equal(respawned ? 0 : 24, Play.Pref("TotalLollipops"));
 		Assert.Equal(respawned ? 25 : 0, Play.Pref("TotalSpendLolliopos"));
+		Play.Run("touch 200 150", "frames 10");
+		Assert.Equal(respawned, GC.animator.GetBool("walk"));
 	}
 
 	[Fact]

@@ -51,7 +51,7 @@ public class PlayerMoveTests
 	}
 
 	[Theory]
-	[InlineData(12, "Theme_1_Variation_x-mas")]
+	[InlineData(13, "Theme_1_Variation_x-mas")]
 	[InlineData(25, "Theme_1_Variation_dessert")]
 	[InlineData(37, "Theme_1_Variation_jungle")]
 	public void WorldMusic_FollowsLevelBand(int level, string clip)

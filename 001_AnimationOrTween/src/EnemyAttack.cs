@@ -64,7 +64,8 @@ public class EnemyAttack : MonoBehaviour {
                     animator.SetBool("Run", false);
                     callRangeFunctionOnce = true;
                     // The 0.5 s delay matches the turn time, so the first shot follows the
-                    // rotation.
+                    // rotation. A loop still pending from the last engagement is dropped first.
+                    CancelInvoke("rangeAttack");
                     Invoke("rangeAttack", .5f);
                 }
 
@@ -78,6 +79,7 @@ public class EnemyAttack : MonoBehaviour {
                     animator.SetBool("Walk", false);
                     animator.SetBool("Run", false);
                     callRangeFunctionOnce = true;
+                     CancelInvoke("rangeAttack");
                      Invoke("rangeAttack", .5f);
                 }
             }
@@ -119,6 +121,8 @@ public class EnemyAttack : MonoBehaviour {
                 // clears it.
                 GameController.m_bRotateTeddy = true;
             }
+            // A loop still pending from an earlier visit is dropped, so only one runs.
+            CancelInvoke("Attack");
             Attack();
         }
     }

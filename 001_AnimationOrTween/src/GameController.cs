@@ -864,8 +864,8 @@ public class GameController : MonoBehaviour
 		transform.position = savepoint[savepoint.Count - 1];
 		spawnparticle.SetActive(true);
 		}
-		// A full respawn restores health (4 with ExtraLife, else 3) and revives. Without it the
-		// current alive or dead state is kept and control follows it.
+		// A full respawn restores health (4 with ExtraLife, else 3), revives and gives control back.
+		// Without it the current alive or dead state is kept and control follows it.
 		if(healthBool)
 		{
 			Debug.Log("respawn");
@@ -880,6 +880,7 @@ public class GameController : MonoBehaviour
 				myHealth = 3;
 			}
 			isKilled = false;
+			cancontrol = true;
 			animator.SetBool("idle", true);
 			animator.SetBool("dead", false);
 		}
@@ -1219,6 +1220,7 @@ public class GameController : MonoBehaviour
         {
             onSlope = false;
 			onSlopeGoingUp  = false;
+			distance = origional_distance;
 			playerRigidbody.constraints = RigidbodyConstraints.FreezeRotationZ | RigidbodyConstraints.FreezeRotationX | RigidbodyConstraints.FreezeRotationY;
 		 			
         }

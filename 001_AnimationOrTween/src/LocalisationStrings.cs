@@ -232,8 +232,8 @@ internal class LocalisationStrings {
         "Facebook abgemeldet|" +
         "Ich spiele gerade „Super Teddy“, das süßeste Spiel aller Zeiten! Spiel mit! :)|" +
         "Yeah! Ich habe gerade auf dem Lande Level|" +
-        "Yeah! Ich habe gerade Winter-Level|" +
-        "Yeah! Ich habe gerade Wüste-Level|"+
+        "Yeah! Ich habe gerade Wüste-Level|" +
+        "Yeah! Ich habe gerade Winter-Level|"+
         "Yeah! Ich habe gerade Dschungel-Level|"+
         "Yeah! Ich habe Level|" +					// fbSubLevel
         "mit|"+ 										// fblp
@@ -360,8 +360,8 @@ internal class LocalisationStrings {
         "Facebook a signé sur|" +
         "Je joue 'Super Teddy', le jeu plus doux jamais! Jouez avec nous! :)|" +
         "Yeah! Je viens de terminer le niveau des pays|" +
-        "Yeah! Je viens de terminer le niveau d'hiver|" +
         "Yeah! Je niveau de désert terminé juste|" +
+        "Yeah! Je viens de terminer le niveau d'hiver|" +
         "Yeah! Je viens de terminer Jungle Niveau|" +
         "Yeah! Je finis Niveau|" + 									// fbSubLevel
         "avec|"+                                                     // fblp
@@ -463,7 +463,8 @@ internal class LocalisationStrings {
         "Поздравляем вас  участок джунгли открыт!|" +
         "Идти!|" +
         "Ой!|" +
-        "Уровень закончен!||"+
+        "Уровень закончен!|"+
+        "Хорошо сыграно!|"+
         "Хорошо!|"+
         "Замечательно!|"+
         "Идеально!|"+
@@ -476,8 +477,8 @@ internal class LocalisationStrings {
         "Facebook вышли|" +
         "Я играю 'Super Teddy', самая прелестная игра в мире! Играйте с нами! :)|" +
         "Да! Я только что закончил уровень лес|" +
-        "Да! Я только что закончил уровень зима|" +
         "Да! Я только что закончил уровень пустыня|" +
+        "Да! Я только что закончил уровень зима|" +
         "Да! Я только что закончил уровень джунгли|" +
         "Да! Я закончил уровень|" +
         "с|" +
@@ -590,7 +591,7 @@ internal class LocalisationStrings {
         "Gaan!|" +
         "Oops!|" +
         "Vlak voltooi!|" +
-        "Хорошо сыграно! |" +
+        "Goed gespeel! |" +
         "Groot!|" +
         "Uitstekend!|" +
         "Perfect!|" +
@@ -1165,7 +1166,7 @@ internal class LocalisationStrings {
         "Gràcies que vostè ha triat una oferta!|" +
         "Gràcies per compartir!|" +
         "Gràcies que ha vinculat amb FB!|" +
-        "Felicitacions, vostè té l'Publicitat habilitat!|" +
+        "Felicitacions, vostè té l'Publicitat deshabilitat!|" +
         "comprar|" +
         "restaurar|" +
         "gràcies|" +
@@ -1253,7 +1254,7 @@ internal class LocalisationStrings {
     /// </summary>
     public static string Chinese =
         "恭喜你，你已经收到10棒棒糖！|" +
-        "恭喜你，你有20个生命得到！|" +
+        "恭喜你，你已经收到20棒棒糖！|" +
         "恭喜你，你已经收到30棒棒糖！|" +
         "设置|" +
         "说明|" +
@@ -2076,7 +2077,7 @@ internal class LocalisationStrings {
     /// </summary>
     public static string Icelandic =
         "Til hamingju þú hefur fengið 10 lollies!|" +
-        "Til hamingju, þú hefur 20 líf fá!|" +
+        "Til hamingju þú hefur fengið 20 lollies!|" +
         "Til hamingju þú hefur fengið 30 lollies!|" +
         "Stillingar|" +
         "Leiðbeiningar|" +
@@ -2193,7 +2194,7 @@ internal class LocalisationStrings {
     /// </summary>
     public static string Indonesian =
         "Selamat Anda telah menerima 10 permen!|" +
-        "Til hamingju þú hefur fengið 20 Sleikjó |" +
+        "Selamat Anda telah menerima 20 permen!|" +
         "Selamat Anda telah menerima 30 permen!|" +
         "pengaturan|" +
         "instruksi|" +
@@ -2428,7 +2429,7 @@ internal class LocalisationStrings {
     /// </summary>
     public static string Japanese =
         "おめでとうございますあなたは10キャンディーを受けている！|" +
-        "おめでとう、あなたは20の命が得る持っている！|" +
+        "おめでとうございますあなたは20キャンディーを受けている！|" +
         "おめでとうございますあなたは30キャンディーを受けている！|" +
         "[設定]|" +
         "説明書|" +
@@ -2472,7 +2473,8 @@ internal class LocalisationStrings {
         "おめでとう、あなたはジャングルの世界ロック解除を持っている！|" +
         "行く！|" +
         "おっと！|" +
-        "完成したレベル！||" +
+        "完成したレベル！|" +
+        "よくできました！|" +
         "すばらしい！|" +
         "優れた！|" +
         "パーフェクト！|" +
@@ -2540,12 +2542,11 @@ internal class LocalisationStrings {
         "ビデオの傑作を見て！";
 
     /// <summary>
-    /// Same item order as English. An empty item between two bars counts as a position when
-    /// splitting, exactly as a text item would.
+    /// Same item order as English.
     /// </summary>
     public static string Korean =
         "축하합니다 당신은 10 막대 사탕을 받았습니다!|" +
-        "축하합니다, 당신은 20 삶을 얻을 수있다!|" +
+        "축하합니다 당신은 20 막대 사탕을 받았습니다!|" +
         "축하는 30 막대 사탕을 받았습니다!|" +
         "설정|" +
         "명령|" +
@@ -2589,7 +2590,8 @@ internal class LocalisationStrings {
         "축하합니다, 당신은 정글 세계 잠금 해제있어!|" +
         "이동!|" +
         "아차!|" +
-        "레벨을 완료!||" +
+        "레벨을 완료!|" +
+        "잘했어요!|" +
         "좋아!|" +
         "우수!|" +
         "딱!|" +
@@ -3747,7 +3749,7 @@ internal class LocalisationStrings {
         "Gracias que usted ha elegido una oferta!|" +
         "Gracias por compartir!|" +
         "Gracias que ha vinculado con FB!|" +
-        "Felicitaciones, usted tiene la Publicidad habilitado!|" +
+        "Felicitaciones, usted tiene la Publicidad deshabilitado!|" +
         "comprar|" +
         "restaurar|" +
         "Gracias|" +
@@ -3996,7 +3998,8 @@ internal class LocalisationStrings {
         "ขอแสดงความยินดีที่คุณได้มีป่าโลกปลดล็อค!|" +
         "Go!|" +
         "Oops!|" +
-        "ระดับเสร็จ!||" +
+        "ระดับเสร็จ!|" +
+        "เล่นได้ดี!|" +
         "ที่ดี!|" +
         "ที่ยอดเยี่ยม!|" +
         "ที่สมบูรณ์แบบ!|" +

@@ -1013,7 +1013,7 @@ public class MenuManager_ingame : MonoBehaviour
 		string getLevelName ()
 		{
 				int lvlInd = Application.loadedLevel;
-				int section = (int)(Mathf.Floor(lvlInd / (48 / 4)) + 1);
+				int section = (int)(Mathf.Floor((lvlInd - 1) / (48 / 4)) + 1);
 				switch (section) {
 				case 1:
             
@@ -1059,10 +1059,10 @@ public class MenuManager_ingame : MonoBehaviour
 
 		public void BackgroundMusic ()
 		{
-				if (Application.loadedLevel <= 11) {
+				if (Application.loadedLevel <= 12) {
 						Sounds.SetBG (1);
 
-				} else if (Application.loadedLevel > 11 && Application.loadedLevel <= 24) {
+				} else if (Application.loadedLevel > 12 && Application.loadedLevel <= 24) {
 						Sounds.SetBG (2);
 
 				} else if (Application.loadedLevel > 24 && Application.loadedLevel <= 36) {

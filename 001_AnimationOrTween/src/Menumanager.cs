@@ -360,7 +360,7 @@ public class Menumanager : MonoBehaviour
 
 
 
-        FileNameIntro = Application.persistentDataPath + "Super_Teddy_Intro_v01.mp4";
+        FileNameIntro = Application.persistentDataPath + "/Super_Teddy_Intro_v01.mp4";
         DecodeVideo();
 
 
@@ -1642,7 +1642,7 @@ public class Menumanager : MonoBehaviour
 
     public void DecodeVideo()
     {
-        FileNameIntro = Application.persistentDataPath + "Super_Teddy_Intro_v01.mp4";
+        FileNameIntro = Application.persistentDataPath + "/Super_Teddy_Intro_v01.mp4";
 
         if (!File.Exists(FileNameIntro))
         {

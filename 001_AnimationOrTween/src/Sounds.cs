@@ -240,8 +240,8 @@ public class Sounds : MonoBehaviour {
     }
 
     /// <summary>
-    /// A null pool returns quietly. While muteSound is set nothing plays; otherwise the loop stops
-    /// after the first Play.
+    /// A null pool returns quietly. While muteSound is set nothing plays; otherwise the first source
+    /// that is not playing plays, or the last one again when all are busy.
     /// </summary>
     public static void PlayFromPool(AudioSource[] pool)
     {
@@ -251,7 +251,7 @@ public class Sounds : MonoBehaviour {
         }
         for (int i = 0; i < pool.Length; i++)
         {
-            if (!Menumanager.muteSound) 
+            if (!Menumanager.muteSound && (!pool[i].isPlaying || i == pool.Length - 1))
             {
                 pool[i].Play();
                 break;

@@ -183,7 +183,7 @@ public class enemy_movement : MonoBehaviour {
 
                         if (player.transform.position.x < transform.position.x)
                         {
-                            if (transform.eulerAngles.y != -90)
+                            if (transform.eulerAngles.y != 270)
                             {
                                 iTween.RotateTo(gameObject, new Vector3(0f, -90f, 0f), 0.5f);
                             }
@@ -241,7 +241,7 @@ public class enemy_movement : MonoBehaviour {
 
                             if (player.transform.position.x < transform.position.x)
                             {
-                                if (transform.eulerAngles.y != -90)
+                                if (transform.eulerAngles.y != 270)
                                 {
                                     iTween.RotateTo(gameObject, new Vector3(0f, -90f, 0f), 0.5f);
                                 }
@@ -505,8 +505,8 @@ public class enemy_movement : MonoBehaviour {
         }
 
         // Clearing allowattack makes one punch count once. Another hit needs allowattack set again
-        // by the player side.
-        if (other.gameObject.tag == "playerpunch" && player.allowattack)
+        // by the player side. A dying enemy takes no more punches.
+        if (other.gameObject.tag == "playerpunch" && player.allowattack && !dead)
         {
             Sounds.enemyDamage();
 

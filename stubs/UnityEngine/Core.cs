@@ -231,6 +231,7 @@ namespace UnityEngine
 
 		public void Invoke(string methodName, float time) { invokes.Add(new Engine.Invocation { method = methodName, at = Time.time + time, repeat = -1 }); }
 		public void InvokeRepeating(string methodName, float time, float repeatRate) { invokes.Add(new Engine.Invocation { method = methodName, at = Time.time + time, repeat = repeatRate }); }
+		public void CancelInvoke(string methodName) { invokes.RemoveAll(i => i.method == methodName); }
 	}
 
 	public class Transform : Component
