@@ -107,8 +107,8 @@ public class GameController : MonoBehaviour
 		
 		// Awake needs an object named HurtBgParticle in the scene. Its child Animator plays the
 		// hurt effect in applyDamage.
-		GameObject go6 = (GameObject)GameObject.Find("HurtBgParticle");
-		TeddyHurtpaticle = go6.GetComponentInChildren<Animator>();
+		GameObject hurtBgParticle = GameObject.Find("HurtBgParticle");
+		TeddyHurtpaticle = hurtBgParticle.GetComponentInChildren<Animator>();
 		
        
 		m_bRotateTeddy = false;

@@ -1568,15 +1568,15 @@ public class Menumanager : MonoBehaviour
 
     public void CustomizeScroll(float from, float offset)
     {
-        Hashtable powerAnimHash = new Hashtable();
-        powerAnimHash.Add("from", from);
-        powerAnimHash.Add("to", from - offset);
-        powerAnimHash.Add("time", 1f);
-        powerAnimHash.Add("easetype", "easeOutElastic");
-        powerAnimHash.Add("ignoretimescale", true);
-        powerAnimHash.Add("onupdate", "OnAlphaUpdated");
-        powerAnimHash.Add("oncomplete", "OnCompleteFunc");
-        iTween.ValueTo(gameObject, powerAnimHash);
+        Hashtable scrollAnimHash = new Hashtable();
+        scrollAnimHash.Add("from", from);
+        scrollAnimHash.Add("to", from - offset);
+        scrollAnimHash.Add("time", 1f);
+        scrollAnimHash.Add("easetype", "easeOutElastic");
+        scrollAnimHash.Add("ignoretimescale", true);
+        scrollAnimHash.Add("onupdate", "OnAlphaUpdated");
+        scrollAnimHash.Add("oncomplete", "OnCompleteFunc");
+        iTween.ValueTo(gameObject, scrollAnimHash);
         Debug.Log("here3");
 
     }
