@@ -1,5 +1,5 @@
 // The host example's level scene (1–48, one layout; the scene index is the level number), built from
-// code as shared/HOST.md describes. Screen points are world points, so the touch pads sit at pixels.
+// code. Screen points are world points, so the touch pads sit at pixels.
 using System;
 using UnityEngine;
 using Object = UnityEngine.Object;

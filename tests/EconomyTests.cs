@@ -29,7 +29,7 @@ public class EconomyTests : IDisposable
 	static bool PopupSound() { return Play.Obj("Sounds").GetComponents<AudioSource>().Any(a => a.isPlaying && a.clip.name == "pop_up_1"); }
 
 	[Fact]
-	public void M8_Customize_BuysSelectsAndShows_ThenTooFewShowsPopup()
+	public void Customize_BuysSelectsAndShows_ThenTooFewShowsPopup()
 	{
 		Play.Fresh();
 		Lollipops(200);
@@ -84,7 +84,7 @@ public class EconomyTests : IDisposable
 	}
 
 	[Fact]
-	public void M9_Worlds_UnlockFor500_ElsePopup()
+	public void Worlds_UnlockFor500_ElsePopup()
 	{
 		Play.Fresh();
 		Lollipops(1000);
@@ -98,7 +98,7 @@ public class EconomyTests : IDisposable
 	}
 
 	[Fact]
-	public void M10_Shops_OpenCloseAndPopupButtons()
+	public void Shops_OpenCloseAndPopupButtons()
 	{
 		Play.Fresh("click shopbutton", "click freeLollipopBtn");
 		Assert.True(Play.Active("shopScreen2") && !Play.Active("shopScreen"));
@@ -113,7 +113,7 @@ public class EconomyTests : IDisposable
 	}
 
 	[Fact]
-	public void M11_Store_UnpaidPurchasesGrantNothing()
+	public void Store_UnpaidPurchasesGrantNothing()
 	{
 		string o = Play.Fresh("click extraLifeBtn", "click thousandLollipopBtn", "click twoThousandLollipopBtn",
 			"click fiveThousandLollipopBtn", "click tenThousandLollipopBtn");
@@ -149,7 +149,7 @@ public class EconomyTests : IDisposable
 	}
 
 	[Fact]
-	public void M12_WatchVideo_NoNetwork_ShowsAndClosesUnavailable()
+	public void WatchVideo_NoNetwork_ShowsAndClosesUnavailable()
 	{
 		string o = Play.Fresh("click shopbutton", "click freeLollipopBtn", "click watchVideoBtn");
 		Assert.Contains("no video ads loaded", o);
@@ -173,7 +173,7 @@ public class EconomyTests : IDisposable
 	}
 
 	[Fact]
-	public void M13_Facebook_SignedOutAsksLogin_LogoutClearsConnect()
+	public void Facebook_SignedOutAsksLogin_LogoutClearsConnect()
 	{
 		string o = Play.Fresh("click fbConnectBtn", "click shareItBtn");
 		Assert.Equal(2, o.Split("loginWithReadPermissions").Length - 1);
@@ -221,7 +221,7 @@ public class EconomyTests : IDisposable
 	}
 
 	[Fact]
-	public void L18_LevelStores_Offline()
+	public void LevelStores_Offline()
 	{
 		Play.Fresh(LevelPopup);
 		Assert.True(Play.Active("BuyLollipopScreen"));

@@ -1,6 +1,7 @@
-// Enemy jobs E1–E8 (shared/JOBS.md) in level 1, and the rules they rest on: the range band and its
-// release beyond radius + 2, fire only for enemy types that shoot, damage 3 under super strength, the
-// boss immune to the stomp and moving the ExitPortal instead of dropping a coin.
+// The enemies in level 1 (patrol, chase, range fire, melee, punches, the stomp, the bat's follow zone,
+// the plant and the mushroom) and the rules they rest on: the range band and its release beyond
+// radius + 2, fire only for enemy types that shoot, damage 3 under super strength, the boss immune to
+// the stomp and moving the ExitPortal instead of dropping a coin.
 using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
@@ -15,7 +16,7 @@ public class EnemyTests
 	static string State(string name) { return Play.Obj(name).GetComponent<Animator>().lastState; }
 
 	[Fact]
-	public void E1_Patrol_TurnsAtEachMarker_GroundedFlyingHorizontalAndVertical()
+	public void Patrol_TurnsAtEachMarker_GroundedFlyingHorizontalAndVertical()
 	{
 		Level();
 		float x = Pos("golem").x;
@@ -36,7 +37,7 @@ public class EnemyTests
 	[InlineData("golem", 9, 0)]
 	[InlineData("bat", 39, 3)]
 	[InlineData("boss", 79, 0)]
-	public void E2_Chase_InsideMeleeRadius_FacesAndClosesIn(string enemy, float x, float y)
+	public void Chase_InsideMeleeRadius_FacesAndClosesIn(string enemy, float x, float y)
 	{
 		Level("move 01_bindpose " + x + " " + y + " 0");
 		float gap = Vector3.Distance(Pos(enemy), Pos("01_bindpose"));
@@ -48,7 +49,7 @@ public class EnemyTests
 	}
 
 	[Fact]
-	public void E3_Range_ShooterStopsTurnsAndFiresEveryDelay()
+	public void Range_ShooterStopsTurnsAndFiresEveryDelay()
 	{
 		string o = Level("move 01_bindpose 17 0 0", "wait 0.6");
 		Assert.True(Em("shooter").stop);
@@ -59,14 +60,14 @@ public class EnemyTests
 	}
 
 	[Fact]
-	public void E3_Range_BackInRangeBeforeTheFirstShot_OneFireLoop()
+	public void Range_BackInRangeBeforeTheFirstShot_OneFireLoop()
 	{
 		Level("move 01_bindpose 17 0 0", "wait 0.1", "move 01_bindpose 23 0 0", "wait 0.1", "move 01_bindpose 17 0 0");
 		Assert.Equal(2, Regex.Matches(Play.Run("wait 4"), "range attack now!!").Count);
 	}
 
 	[Fact]
-	public void E4_Melee_RepeatedAttacks_EachFistCostsOneHeart()
+	public void Melee_RepeatedAttacks_EachFistCostsOneHeart()
 	{
 		Level("move 01_bindpose 9 0 0", "trigger 01_bindpose golemAttack");
 		Assert.Equal("Attack", State("golem"));
@@ -78,7 +79,7 @@ public class EnemyTests
 	}
 
 	[Fact]
-	public void E4_Melee_ReEnteredBeforeTheNextAttack_OneAttackLoop()
+	public void Melee_ReEnteredBeforeTheNextAttack_OneAttackLoop()
 	{
 		Level("move 01_bindpose 9 0 0", "trigger 01_bindpose golemAttack", "trigger-exit 01_bindpose golemAttack", "wait 0.5", "trigger 01_bindpose golemAttack");
 		Play.Run("trigger hitbox golemFist", "wait 0.6", "trigger hitbox golemFist");
@@ -86,7 +87,7 @@ public class EnemyTests
 	}
 
 	[Fact]
-	public void E5_Punched_LosesHealthKnockedBack_DiesCountedDropsCoin()
+	public void Punched_LosesHealthKnockedBack_DiesCountedDropsCoin()
 	{
 		Level("move 01_bindpose 12 0 0", "trigger golem punch");
 		Assert.Equal(3, Em("golem").health);
@@ -102,7 +103,7 @@ public class EnemyTests
 	}
 
 	[Fact]
-	public void E6_Stomp_KillsAtOnce()
+	public void Stomp_KillsAtOnce()
 	{
 		Level("trigger golemHead feet");
 		Assert.True(killEnemy.jumpsOnHead && Em("golem").dead);
@@ -115,7 +116,7 @@ public class EnemyTests
 	}
 
 	[Fact]
-	public void E7_BatFollowZone_FollowsHeightHoldsItsTurn_ThenReturns()
+	public void BatFollowZone_FollowsHeightHoldsItsTurn_ThenReturns()
 	{
 		Level("trigger bat batGroup/End", "move 01_bindpose 44 0 0", "trigger follow 01_bindpose", "wait 1");
 		Assert.True(Pos("bat").y < 2);
@@ -126,7 +127,7 @@ public class EnemyTests
 	}
 
 	[Fact]
-	public void E8_PlantAndMushroomAttackOnContact_RoarLoadedOnce()
+	public void PlantAndMushroomAttackOnContact_RoarLoadedOnce()
 	{
 		Level("collide plant 01_bindpose", "collide-stay mushroom 01_bindpose");
 		Assert.Equal("Attack", State("plant"));

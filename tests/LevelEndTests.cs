@@ -1,4 +1,4 @@
-// Job L17 (shared/JOBS.md "Level end") and the rules it rests on.
+// The level's end and the rules it rests on.
 using System.Linq;
 using System.Text.RegularExpressions;
 using UnityEngine;
@@ -9,7 +9,7 @@ public class LevelEndTests
 	static string[] Coins(int n) { return Enumerable.Range(1, n).Select(i => "trigger hitbox coin" + i).ToArray(); }
 
 	[Fact]
-	public void L17_LevelEnd_WalkToDoor_WinOnce_NextLevel()
+	public void LevelEnd_WalkToDoor_WinOnce_NextLevel()
 	{
 		Play.Fresh("load 1");
 		Play.Run(Coins(12));

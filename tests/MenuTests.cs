@@ -1,4 +1,4 @@
-// Main menu jobs M1–M7, M14–M17 and the story S1 (shared/JOBS.md), through the host's scenes 0 and 49,
+// The main menu, apart from its lollipop economy, and the story, through the host's scenes 0 and 49,
 // and the rules they rest on: level locks, page and carousel arrows at the ends, the mute prefs.
 using System;
 using System.IO;
@@ -14,7 +14,7 @@ public class MenuTests
 	static bool Music { get { return Play.Obj("Sounds").audio.isPlaying; } }
 
 	[Fact]
-	public void M1_MenuOpens_OverlaysLabelsBadgesMusicIntroAndStandIns()
+	public void MenuOpens_OverlaysLabelsBadgesMusicIntroAndStandIns()
 	{
 		string old = Application.persistentDataPath;
 		string dir = Path.Combine(Path.GetTempPath(), "menutests" + Guid.NewGuid().ToString("N"));
@@ -47,7 +47,7 @@ public class MenuTests
 	}
 
 	[Fact]
-	public void M2_Play_ShowsLevelScreenAfterFadeAndOpensIntroOnce()
+	public void Play_ShowsLevelScreenAfterFadeAndOpensIntroOnce()
 	{
 		string o = Play.Fresh("click playbutton", "wait 0.1");
 		Assert.False(Play.Active("levelscreen"));
@@ -61,7 +61,7 @@ public class MenuTests
 	}
 
 	[Fact]
-	public void M3_SettingsBackForwardCustomizeBack_ShowTheRightScreen()
+	public void SettingsBackForwardCustomizeBack_ShowTheRightScreen()
 	{
 		Play.Fresh("click settingsbutton");
 		Assert.True(Play.Active("settingsscreen"));
@@ -78,7 +78,7 @@ public class MenuTests
 	}
 
 	[Fact]
-	public void M4_LevelPages_ScrollElasticIgnoreClicksUntilDoneAndForwardReturns()
+	public void LevelPages_ScrollElasticIgnoreClicksUntilDoneAndForwardReturns()
 	{
 		Play.Fresh("click playbutton", "wait 0.2", "click Lnextbutton", "wait 0.5");
 		Assert.True(X("level") < -4717);
@@ -110,7 +110,7 @@ public class MenuTests
 	}
 
 	[Fact]
-	public void M5_LevelButtons_StarsLocksAndLoadWithInterstitials()
+	public void LevelButtons_StarsLocksAndLoadWithInterstitials()
 	{
 		Play.Fresh();
 		PlayerPrefs.SetInt("StarsOn1", 2);
@@ -156,7 +156,7 @@ public class MenuTests
 	}
 
 	[Fact]
-	public void M6_BackFromLevel_AnimatePageScrollsToThatPage()
+	public void BackFromLevel_AnimatePageScrollsToThatPage()
 	{
 		try
 		{
@@ -206,7 +206,7 @@ public class MenuTests
 	}
 
 	[Fact]
-	public void M7_Carousels_HatGoggleBearScrollBy1100()
+	public void Carousels_HatGoggleBearScrollBy1100()
 	{
 		Play.Fresh("click Cnextbutton", "wait 1.1", "click Gnextbutton", "wait 1.1", "click Bnextbutton", "wait 1.1");
 		Assert.Equal(-1100f, X("cap"));
@@ -218,7 +218,7 @@ public class MenuTests
 	}
 
 	[Fact]
-	public void M14_MusicAndSoundButtons_FlipPrefIndicatorAndMusic()
+	public void MusicAndSoundButtons_FlipPrefIndicatorAndMusic()
 	{
 		Play.Fresh("click musicBtn", "click soundBtn");
 		Assert.Equal(0, Play.Pref("muteMusic"));
@@ -258,7 +258,7 @@ public class MenuTests
 	}
 
 	[Fact]
-	public void M15_LeaderboardAndAchievements_OpenPlayGamesScreens()
+	public void LeaderboardAndAchievements_OpenPlayGamesScreens()
 	{
 		string o = Play.Fresh("click leaderboardbutton", "click achivementsbutton");
 		Assert.Contains("PlayGameServices.showLeaderboards()", o);
@@ -266,7 +266,7 @@ public class MenuTests
 	}
 
 	[Fact]
-	public void M16_PrivacyMoreGamesAndIntro_OpenTheirAddresses()
+	public void PrivacyMoreGamesAndIntro_OpenTheirAddresses()
 	{
 		string o = Play.Fresh("click privacybutton", "click moregamesbuttons", "click showintrobutton", "click introButton/btn");
 		Assert.Contains("OpenURL: http://www.studio.example/privacy.html", o);
@@ -275,7 +275,7 @@ public class MenuTests
 	}
 
 	[Fact]
-	public void M17_LollipopLabels_ShowTotalLollipops()
+	public void LollipopLabels_ShowTotalLollipops()
 	{
 		Play.Fresh();
 		PlayerPrefs.SetInt("TotalLollipops", 120);
@@ -284,7 +284,7 @@ public class MenuTests
 	}
 
 	[Fact]
-	public void S1_Story_SetsStartAndSkipLoadsScene2()
+	public void Story_SetsStartAndSkipLoadsScene2()
 	{
 		Play.Fresh("load 49");
 		Assert.Equal(1, Play.Pref("Start"));

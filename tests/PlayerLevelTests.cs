@@ -1,4 +1,4 @@
-// Jobs L9–L16 of shared/JOBS.md (the player's pickups, damage, respawn and pause in a level) and the rules they rest on.
+// The player's pickups, damage, respawn and pause in a level, and the rules they rest on.
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -15,7 +15,7 @@ public class PlayerLevelTests
 	static readonly string[] Die = { "trigger hitbox killzone", "trigger hitbox killzone", "trigger hitbox killzone", "wait 1.7" };
 
 	[Fact]
-	public void L9_Coin_CountsPlaysSoundShowsEffect()
+	public void Coin_CountsPlaysSoundShowsEffect()
 	{
 		Play.Fresh("load 1", "trigger hitbox coin1");
 		Assert.Equal(1, GC.coincounter);
@@ -37,7 +37,7 @@ public class PlayerLevelTests
 	}
 
 	[Fact]
-	public void L9_Stars_ExactlyAt10_30_50Coins()
+	public void Stars_ExactlyAt10_30_50Coins()
 	{
 		Play.Fresh("load 1");
 		int done = 0;
@@ -50,7 +50,7 @@ public class PlayerLevelTests
 	}
 
 	[Fact]
-	public void L10_TwoKeys_LowerTheBridge_ItsFloorBecomesGround()
+	public void TwoKeys_LowerTheBridge_ItsFloorBecomesGround()
 	{
 		Play.Fresh("load 1", "trigger hitbox key1", "trigger hitbox key2", "trigger hitbox bridge", "collide 01_bindpose bridgeFloor");
 		Assert.Equal(2, GC.keyscount);
@@ -62,7 +62,7 @@ public class PlayerLevelTests
 	}
 
 	[Fact]
-	public void L10_OneKey_LeavesTheBridgeUp()
+	public void OneKey_LeavesTheBridgeUp()
 	{
 		Play.Fresh("load 1", "trigger hitbox key1", "trigger hitbox bridge", "collide 01_bindpose bridgeFloor");
 		Assert.Null(Play.Obj("bridge").animation.lastPlayed);
@@ -72,7 +72,7 @@ public class PlayerLevelTests
 	}
 
 	[Fact]
-	public void L11_SavePoint_HealthPickup_Gate()
+	public void SavePoint_HealthPickup_Gate()
 	{
 		Play.Fresh("load 1", "move 01_bindpose 20 1 0", "trigger hitbox savepoint", "trigger hitbox health", "trigger 01_bindpose gate");
 		Assert.Equal(new Vector3(20, 1, 0), GC.savepoint.Last());
@@ -82,7 +82,7 @@ public class PlayerLevelTests
 	}
 
 	[Fact]
-	public void L11_Respawn_AtTheLastSavePoint()
+	public void Respawn_AtTheLastSavePoint()
 	{
 		Play.Fresh("load 1", "move 01_bindpose 20 1 0", "trigger hitbox savepoint", "move 01_bindpose 40 1 0", "trigger hitbox savepoint", "move 01_bindpose 5 1 0");
 		PlayerPrefs.SetInt("TotalLollipops", 25);
@@ -92,7 +92,7 @@ public class PlayerLevelTests
 	}
 
 	[Fact]
-	public void L12_PowerUps_SpeedStrengthInvincibleLife()
+	public void PowerUps_SpeedStrengthInvincibleLife()
 	{
 		Play.Fresh("load 1", "trigger 01_bindpose speedUp", "trigger 01_bindpose strengthUp", "trigger 01_bindpose invincibleUp", "trigger 01_bindpose lifeUp");
 		Assert.Equal(300, GC.distance);
@@ -108,7 +108,7 @@ public class PlayerLevelTests
 	}
 
 	[Fact]
-	public void L12_Invincible_BlocksDamageOnlyWhileItLasts()
+	public void Invincible_BlocksDamageOnlyWhileItLasts()
 	{
 		Play.Fresh("load 1", "trigger 01_bindpose invincibleUp", "trigger 01_bindpose shooterAttack", "trigger hitbox shooterFist");
 		Assert.Equal(3, GC.myHealth);
@@ -117,7 +117,7 @@ public class PlayerLevelTests
 	}
 
 	[Fact]
-	public void L12_LifeUp_HeartsCappedAt4()
+	public void LifeUp_HeartsCappedAt4()
 	{
 		Play.Fresh();
 		PlayerPrefs.SetInt("ExtraLife", 1);
@@ -127,7 +127,7 @@ public class PlayerLevelTests
 	}
 
 	[Fact]
-	public void L13_PunchAndKillzone_CostHeartsWithKnockback_DeathShowsBuyRespawn()
+	public void PunchAndKillzone_CostHeartsWithKnockback_DeathShowsBuyRespawn()
 	{
 		Play.Fresh("load 1", "trigger 01_bindpose golemAttack", "trigger hitbox golemFist");
 		Assert.Equal(2, GC.myHealth);
@@ -146,7 +146,7 @@ public class PlayerLevelTests
 	}
 
 	[Fact]
-	public void L14_Fall_KillsRespawnsAtSavePoint_ResetsAndStopsTrains()
+	public void Fall_KillsRespawnsAtSavePoint_ResetsAndStopsTrains()
 	{
 		Play.Fresh("load 1", "wait 1", "move 01_bindpose 20 1 0", "trigger hitbox savepoint", "move 01_bindpose 30 -30 0", "trigger hitbox fallzone");
 		Assert.True(GC.isKilled);
@@ -164,7 +164,7 @@ public class PlayerLevelTests
 	[Theory]
 	[InlineData(24, false)]
 	[InlineData(25, true)]
-	public void L15_Respawn_Costs25Lollipops(int lollipops, bool respawned)
+	public void Respawn_Costs25Lollipops(int lollipops, bool respawned)
 	{
 		Play.Fresh();
 		PlayerPrefs.SetInt("TotalLollipops", lollipops);
@@ -182,7 +182,7 @@ public class PlayerLevelTests
 	}
 
 	[Fact]
-	public void L15_Cancel_ShowsLoseScreen_ReplayAndLevelSelect()
+	public void Cancel_ShowsLoseScreen_ReplayAndLevelSelect()
 	{
 		Play.Fresh("load 1");
 		Play.Run(Die);
@@ -201,7 +201,7 @@ public class PlayerLevelTests
 	}
 
 	[Fact]
-	public void L16_Pause_HoldsTime_PlayResumes_BackToMenu()
+	public void Pause_HoldsTime_PlayResumes_BackToMenu()
 	{
 		Play.Fresh("load 1", "wait 2", "trigger 01_bindpose speedUp", "click pause");
 		Assert.Equal(0, Time.timeScale);
@@ -227,7 +227,7 @@ public class PlayerLevelTests
 	}
 
 	[Fact]
-	public void L16_WatchVideoReminder_At900sOfPlay()
+	public void WatchVideoReminder_At900sOfPlay()
 	{
 		Play.Fresh();
 		PlayerPrefs.SetInt("watchVideoCountDownTime", 898); // earlier play

@@ -1,5 +1,6 @@
-// Player jobs L1–L8 (shared/JOBS.md) in the host's level scene, and the rules they rest on: the
-// joystick's slow band and dead centre, one double jump only, the wall hold and leaving it, the slope freeze.
+// The player in the host's level scene (the level's opening, joystick, running, jumps, walls, attack,
+// grounds and the box) and the rules they rest on: the joystick's slow band and dead centre, one double
+// jump only, the wall hold and leaving it, the slope freeze.
 using System.Globalization;
 using UnityEngine;
 using Xunit;
@@ -18,7 +19,7 @@ public class PlayerMoveTests
 	static void HoldWall() { Level("touch 100 150", "frames 5", "button Jump", "frames 10", "move 01_bindpose -3.4 1.8 0", "collide 01_bindpose wall"); }
 
 	[Fact]
-	public void L1_LevelOpens_HeartsStarsCounterLabelsMusicCostumeAndBanner()
+	public void LevelOpens_HeartsStarsCounterLabelsMusicCostumeAndBanner()
 	{
 		Play.Fresh();
 		PlayerPrefs.SetInt("hat", 2);
@@ -61,7 +62,7 @@ public class PlayerMoveTests
 	}
 
 	[Fact]
-	public void L2_Joystick_DragRightLeftAndLift()
+	public void Joystick_DragRightLeftAndLift()
 	{
 		Play.Fresh("load 1", "touch 150.3 150", "frames 1", "touch 200 150", "frames 1");
 		Assert.Equal(1f, Joystick.horizontal);
@@ -97,7 +98,7 @@ public class PlayerMoveTests
 	}
 
 	[Fact]
-	public void L3_Running_AcceleratesToLimitTurnsThenSlowsAndFacesFront()
+	public void Running_AcceleratesToLimitTurnsThenSlowsAndFacesFront()
 	{
 		Level("touch 150 150", "touch 200 150", "frames 2");
 		float early = Body.velocity.x;
@@ -115,7 +116,7 @@ public class PlayerMoveTests
 	}
 
 	[Fact]
-	public void L4_Jump_ButtonThenKeyDoubleJumpAndLanding()
+	public void Jump_ButtonThenKeyDoubleJumpAndLanding()
 	{
 		Level("touch 1100 150", "untouch");
 		Assert.False(GC.IsGrounded);
@@ -143,7 +144,7 @@ public class PlayerMoveTests
 	}
 
 	[Fact]
-	public void L5_Wall_HoldsInTheAirAndJumpAwayLeaves()
+	public void Wall_HoldsInTheAirAndJumpAwayLeaves()
 	{
 		HoldWall();
 		Assert.True(GC.wallholding);
@@ -176,7 +177,7 @@ public class PlayerMoveTests
 	}
 
 	[Fact]
-	public void L6_Attack_ButtonOrLeftControl()
+	public void Attack_ButtonOrLeftControl()
 	{
 		Play.Fresh("load 1", "touch 950 150");
 		Assert.True(GC.allowattack && GC.can_attack);
@@ -189,7 +190,7 @@ public class PlayerMoveTests
 	}
 
 	[Fact]
-	public void L7_Grounds_GroundSlideAndRides()
+	public void Grounds_GroundSlideAndRides()
 	{
 		Play.Fresh("load 1", "collide feet bridge");
 		Assert.True(GC.IsGrounded);
@@ -224,7 +225,7 @@ public class PlayerMoveTests
 	}
 
 	[Fact]
-	public void L8_Box_PushMovesItUntilMaxPointReachesTrigger()
+	public void Box_PushMovesItUntilMaxPointReachesTrigger()
 	{
 		Level("touch 150 150", "touch 200 150", "frames 1");
 		for (int i = 0; i < 5; i++) Play.Run("trigger-stay hands box");

@@ -1,4 +1,5 @@
-// Jobs X1–X5 (shared/JOBS.md "The rest") and the rules they rest on.
+// The rest: language tables, sounds, cameras, the NGUI inventory example and analytics, and the rules
+// they rest on.
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -13,7 +14,7 @@ public class RestTests
 	[InlineData("German", "Privatsphäre")]
 	[InlineData("SerboCroatian", "приватност")]
 	[InlineData("Dutch", "Privacy")] // no table: English stays
-	public void X1_Language_LoadsItsTableElseEnglish(string lang, string privacy)
+	public void Language_LoadsItsTableElseEnglish(string lang, string privacy)
 	{
 		Play.Fresh("lang " + lang, "load 0");
 		Assert.Equal(privacy, Label("privacy"));
@@ -35,7 +36,7 @@ public class RestTests
 	}
 
 	[Fact]
-	public void X2_Sounds_OneKept_MusicPerWorld_PoolsMute()
+	public void Sounds_OneKept_MusicPerWorld_PoolsMute()
 	{
 		Play.Fresh("click soundBtn", "click playbutton", "wait 0.2", "click 2");
 		Assert.False(Sounds.Button[0].isPlaying);
@@ -52,7 +53,7 @@ public class RestTests
 	}
 
 	[Fact]
-	public void X3_Cameras_OrthoSizeByAspect_ViewportBetweenMarkers()
+	public void Cameras_OrthoSizeByAspect_ViewportBetweenMarkers()
 	{
 		Play.Fresh();
 		Assert.Equal(new Rect(0.25f, 0.25f, 0.5f, 0.5f), Play.Obj("viewportCamera").GetComponent<Camera>().rect);
@@ -76,7 +77,7 @@ public class RestTests
 	}
 
 	[Fact]
-	public void X4_Inventory_EquipAttachSwapRandom()
+	public void Inventory_EquipAttachSwapRandom()
 	{
 		Play.Fresh("load 50");
 		InvEquipment eq = Hero();
@@ -140,7 +141,7 @@ public class RestTests
 	}
 
 	[Fact]
-	public void X5_Analytics_DesignEventAndScreenNames()
+	public void Analytics_DesignEventAndScreenNames()
 	{
 		string menu = Play.Fresh("load 0");
 		Assert.Contains("GameAnalytics.NewDesignEvent(Country0, 0)", menu);

@@ -1,5 +1,5 @@
-// Stands in for the Unity Ads SDK (UnityEngine.Advertisements.Advertisement and ShowOptions; 002
-// holds ShowResult).
+// Stands in for the Unity Ads SDK (UnityEngine.Advertisements.Advertisement and ShowOptions; the
+// game's scripts hold ShowResult).
 // Offline stand-in: no network, so no video is ever ready; Show plays nothing and answers Failed.
 using System;
 using UnityEngine;

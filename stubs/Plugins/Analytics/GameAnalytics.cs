@@ -1,4 +1,4 @@
-// Stands in for the GameAnalytics SDK's GameAnalytics class (001 holds the namespace's enums).
+// Stands in for the GameAnalytics SDK's GameAnalytics class (the game's scripts hold the namespace's enums).
 // Offline stand-in: no network, nothing is sent; each call is printed.
 using UnityEngine;
 
